@@ -1,0 +1,28 @@
+// Stand-in for the Android runtime: Android.Runtime basics.
+using System;
+
+namespace Android.Runtime
+{
+    public interface IJavaObject : IDisposable
+    {
+        IntPtr Handle { get; }
+    }
+
+    public enum JniHandleOwnership
+    {
+        DoNotTransfer = 0,
+        TransferLocalRef = 1,
+        TransferGlobalRef = 2,
+    }
+
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class RegisterAttribute : Attribute
+    {
+        public RegisterAttribute(string name) { Name = name; }
+        public RegisterAttribute(string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
+        public string Name { get; }
+        public string Signature { get; }
+        public string Connector { get; }
+        public bool DoNotGenerateAcw { get; set; }
+    }
+}
