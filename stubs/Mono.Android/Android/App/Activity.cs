@@ -13,7 +13,15 @@ namespace Android.App
         public Activity() { }
         public Activity(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 
+        Views.Window window;
+
+        public Intent Intent { get; set; } = new Intent();
+
+        public Views.Window Window => window ??= new Views.Window(this);
+
         protected virtual void OnCreate(Bundle savedInstanceState) { }
+
+        public virtual void OnWindowAttributesChanged(Views.WindowManagerLayoutParams @params) { }
 
         /// <summary>What the system calls to create the activity; it runs OnCreate.</summary>
         public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
