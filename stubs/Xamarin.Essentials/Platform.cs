@@ -8,6 +8,10 @@ namespace Xamarin.Essentials
     {
         public static Activity CurrentActivity { get; private set; }
 
-        public static void Init(Activity activity, Bundle bundle) => CurrentActivity = activity;
+        public static void Init(Activity activity, Bundle bundle)
+        {
+            CurrentActivity = activity;
+            Preferences.Reset();
+        }
     }
 }

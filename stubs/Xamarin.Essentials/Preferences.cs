@@ -43,6 +43,12 @@ namespace Xamarin.Essentials
             }
         }
 
+        // A new start of the app reads the file anew.
+        internal static void Reset()
+        {
+            lock (gate) values = null;
+        }
+
         static Dictionary<string, string> Load()
         {
             if (values == null)

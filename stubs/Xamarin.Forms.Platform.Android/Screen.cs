@@ -38,6 +38,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             size = newSize;
             LayoutPage();
+            if (PrintChanges) Show(false);
         }
 
         static void LayoutPage()

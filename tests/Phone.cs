@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Android.OS;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FuelMap.Tests
+{
+    /// <summary>Starts the app as FuelMap.Android's Program does, with its main loop on a thread of its own.</summary>
+    public sealed class Phone : IDisposable
+    {
+        public readonly string DataDir;
+        Thread main;
+
+        public Phone(string dataDir = null)
+        {
+            DataDir = dataDir ?? Path.Combine(Path.GetTempPath(), "fuelmap-test-" + Guid.NewGuid().ToString("N"));
+        }
+
+        public Phone Start(params string[] args)
+        {
+            Environment.SetEnvironmentVariable("PHONE_DATA_DIR", DataDir);
+            Screen.PrintChanges = false;
+            using (var started = new ManualResetEventSlim())
+            {
+                main = new Thread(() => { Droid.Program.Start(args); started.Set(); Looper.Loop(); }) { IsBackground = true };
+                main.Start();
+                started.Wait();
+            }
+            return this;
+        }
+
+        public string Run(string command) => Screen.Send(command);
+
+        /// <summary>Runs on the main thread and hands back the result.</summary>
+        public T OnMain<T>(Func<T> f)
+        {
+            if (!Device.IsInvokeRequired) return f();
+            T result = default;
+            Exception error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                Device.BeginInvokeOnMainThread(() => { try { result = f(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+                done.Wait();
+            }
+            if (error != null) throw error;
+            return result;
+        }
+
+        public List<string> Shown() => OnMain(Screen.Describe);
+
+        /// <summary>Waits until the condition, checked on the main thread, holds.</summary>
+        public void WaitFor(Func<bool> condition, int millis = 10000)
+        {
+            var until = DateTime.UtcNow.AddMilliseconds(millis);
+            while (!OnMain(condition))
+            {
+                if (DateTime.UtcNow > until) throw new TimeoutException("waited for a condition; the screen shows: " + string.Join(" | ", Shown()));
+                Thread.Sleep(50);
+            }
+        }
+
+        public void Dispose()
+        {
+            if (main == null) return;
+            Device.BeginInvokeOnMainThread(() => Looper.MainLooper.Quit());
+            main.Join();
+            main = null;
+        }
+    }
+}
