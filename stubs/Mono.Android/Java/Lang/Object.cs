@@ -1,19 +1,40 @@
-// Stand-in for the Android runtime: java.lang.Object, the base of every Java peer.
+// Stand-in for the Android runtime: java.lang.Object, the base of every Java peer. A peer keeps the
+// handle that names its Java-side object.
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.Lang
 {
     [Register("java/lang/Object", DoNotGenerateAcw = true)]
-    public partial class Object : IJavaObject, IDisposable
+    public partial class Object : IJavaObject, IJavaPeerable, IDisposable
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
+
         IntPtr handle;
 
         public Object() { }
 
-        public Object(IntPtr handle, JniHandleOwnership transfer) { this.handle = handle; }
+        public Object(IntPtr handle, JniHandleOwnership transfer) { SetHandle(handle, transfer); }
 
         public IntPtr Handle => handle;
+
+        public virtual JniPeerMembers JniPeerMembers => _members;
+
+        protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected virtual Type ThresholdType => _members.ManagedPeerType;
+
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { handle = value; }
+
+        /// <summary>The peer of a handle: the managed object that owns it, or a new wrapper (an Invoker for an interface).</summary>
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+            => handle == IntPtr.Zero ? null : throw Jni.NotYet();
+
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+            => GetObject<T>(handle, transfer);
+
+        public virtual bool Equals(Object obj) => ReferenceEquals(this, obj);
 
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
 
