@@ -51,7 +51,7 @@ namespace Hmsmapaa {
 				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The new reference is owned by this wrapper from here on; the handle must be set
 				// before FinishCreateInstance, which invokes the Java constructor on it.
-				SetHandle (__o.Handle, JniHandleOwnership.Transfer);
+				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -76,9 +76,9 @@ namespace Hmsmapaa {
 			// The Java caller keeps ownership of every incoming reference, hence DoNotTransfer on
 			// each lookup; the null-forgiving operators mean a null from Java reaches the override
 			// as null despite the non-nullable locals.
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			Hmsmapaa.Maphttpbh p1 = global::Java.Lang.Object.GetObject<Hmsmapaa.Maphttpbh> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Hmsmapaa.Maphttpbh p1 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbh> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// Dispatches through the virtual method, so a managed override runs; if none exists,
 			// the base body calls back into Java.
 			__this.A (p0, p1);
@@ -87,7 +87,7 @@ namespace Hmsmapaa {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa']/class[@name='maphttpbm']/method[@name='a' and count(parameter)=2 and parameter[1][@type='hmsmapaa.maphttpbl'] and parameter[2][@type='hmsmapaa.maphttpbh']]"
 		[Register ("a", "(Lhmsmapaa/maphttpbl;Lhmsmapaa/maphttpbh;)V", "GetA_Lhmsmapaa_maphttpbl_Lhmsmapaa_maphttpbh_Handler")]
-		public virtual unsafe void A (Hmsmapaa.IMaphttpbl? p0, Hmsmapaa.Maphttpbh? p1)
+		public virtual unsafe void A (global::Hmsmapaa.IMaphttpbl? p0, global::Hmsmapaa.Maphttpbh? p1)
 		{
 			// InvokeVirtualVoidMethod dispatches on the Java object's class, so when this instance
 			// has a managed override registered, Java routes the call back into n_A and the
@@ -120,8 +120,8 @@ namespace Hmsmapaa {
 
 		static void n_A_Lhmsmapaa_maphttpbl_Lhmsmapab_maphttpaf_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			Hmsmapab.Maphttpaf p1 = global::Java.Lang.Object.GetObject<Hmsmapab.Maphttpaf> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.A (p0, p1);
 		}
@@ -129,7 +129,7 @@ namespace Hmsmapaa {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa']/class[@name='maphttpbm']/method[@name='a' and count(parameter)=2 and parameter[1][@type='hmsmapaa.maphttpbl'] and parameter[2][@type='hmsmapab.maphttpaf']]"
 		[Register ("a", "(Lhmsmapaa/maphttpbl;Lhmsmapab/maphttpaf;)V", "GetA_Lhmsmapaa_maphttpbl_Lhmsmapab_maphttpaf_Handler")]
-		public virtual unsafe void A (Hmsmapaa.IMaphttpbl? p0, Hmsmapab.Maphttpaf? p1)
+		public virtual unsafe void A (global::Hmsmapaa.IMaphttpbl? p0, Hmsmapab.Maphttpaf? p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -155,8 +155,8 @@ namespace Hmsmapaa {
 		/// </summary>
 		static void n_A_Lhmsmapaa_maphttpbl_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// Copies the Java string into a managed string without taking ownership of the
 			// caller's local reference.
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer)!;
@@ -166,7 +166,7 @@ namespace Hmsmapaa {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa']/class[@name='maphttpbm']/method[@name='a' and count(parameter)=3 and parameter[1][@type='hmsmapaa.maphttpbl'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String']]"
 		[Register ("a", "(Lhmsmapaa/maphttpbl;ILjava/lang/String;)V", "GetA_Lhmsmapaa_maphttpbl_ILjava_lang_String_Handler")]
-		public virtual unsafe void A (Hmsmapaa.IMaphttpbl? p0, int p1, string? p2)
+		public virtual unsafe void A (global::Hmsmapaa.IMaphttpbl? p0, int p1, string? p2)
 		{
 			// The managed string is copied into a new Java local reference, which this method owns
 			// and must release; a null string yields a null reference.
@@ -196,8 +196,8 @@ namespace Hmsmapaa {
 
 		static void n_A_Lhmsmapaa_maphttpbl_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.A (p0, p1);
 		}
@@ -205,7 +205,7 @@ namespace Hmsmapaa {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa']/class[@name='maphttpbm']/method[@name='a' and count(parameter)=2 and parameter[1][@type='hmsmapaa.maphttpbl'] and parameter[2][@type='java.lang.String']]"
 		[Register ("a", "(Lhmsmapaa/maphttpbl;Ljava/lang/String;)V", "GetA_Lhmsmapaa_maphttpbl_Ljava_lang_String_Handler")]
-		public virtual unsafe void A (Hmsmapaa.IMaphttpbl? p0, string? p1)
+		public virtual unsafe void A (global::Hmsmapaa.IMaphttpbl? p0, string? p1)
 		{
 			// Same ownership rule as the three-argument overload: create the Java string here and
 			// free it after the call.
@@ -235,22 +235,22 @@ namespace Hmsmapaa {
 		/// </summary>
 		static void n_A_Lhmsmapaa_maphttpbl_Ljava_lang_Throwable_Lhmsmapaa_maphttpbh_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			Java.Lang.Throwable p1 = global::Java.Lang.Object.GetObject<Java.Lang.Throwable> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			Hmsmapaa.Maphttpbh p2 = global::Java.Lang.Object.GetObject<Hmsmapaa.Maphttpbh> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			global::Hmsmapaa.Maphttpbh p2 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbh> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			__this.A (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa']/class[@name='maphttpbm']/method[@name='a' and count(parameter)=3 and parameter[1][@type='hmsmapaa.maphttpbl'] and parameter[2][@type='java.lang.Throwable'] and parameter[3][@type='hmsmapaa.maphttpbh']]"
 		[Register ("a", "(Lhmsmapaa/maphttpbl;Ljava/lang/Throwable;Lhmsmapaa/maphttpbh;)V", "GetA_Lhmsmapaa_maphttpbl_Ljava_lang_Throwable_Lhmsmapaa_maphttpbh_Handler")]
-		public virtual unsafe void A (Hmsmapaa.IMaphttpbl? p0, Java.Lang.Throwable? p1, Hmsmapaa.Maphttpbh? p2)
+		public virtual unsafe void A (global::Hmsmapaa.IMaphttpbl? p0, Java.Lang.Throwable? p1, global::Hmsmapaa.Maphttpbh? p2)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("a.(Lhmsmapaa/maphttpbl;Ljava/lang/Throwable;Lhmsmapaa/maphttpbh;)V", this, __args);
 			} finally {
@@ -272,8 +272,8 @@ namespace Hmsmapaa {
 
 		static void n_B_Lhmsmapaa_maphttpbl_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Hmsmapaa.IMaphttpbl p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.IMaphttpbl> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			__this.B (p0, p1, p2);
 		}
@@ -281,7 +281,7 @@ namespace Hmsmapaa {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa']/class[@name='maphttpbm']/method[@name='b' and count(parameter)=3 and parameter[1][@type='hmsmapaa.maphttpbl'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String']]"
 		[Register ("b", "(Lhmsmapaa/maphttpbl;ILjava/lang/String;)V", "GetB_Lhmsmapaa_maphttpbl_ILjava_lang_String_Handler")]
-		public virtual unsafe void B (Hmsmapaa.IMaphttpbl? p0, int p1, string? p2)
+		public virtual unsafe void B (global::Hmsmapaa.IMaphttpbl? p0, int p1, string? p2)
 		{
 			var native_p2 = JNIEnv.NewString (p2);
 			try {

@@ -133,7 +133,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 		static IntPtr n_A_Lhmsmapaa_maphttpbf_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaf __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbf p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbf> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Hmsmapaa.Maphttpbf p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbf> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle gives Java a new local reference as the return value. A null
 			// managed result becomes a zero handle.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.A (p0));
@@ -142,7 +142,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 #pragma warning restore 0169
 
 		IntPtr id_a_Lhmsmapaa_maphttpbf_;
-		public unsafe global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh A (global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbf p0)
+		public unsafe global::Hmsmapaa.Maphttpbh A (global::Hmsmapaa.Maphttpbf p0)
 		{
 			if (id_a_Lhmsmapaa_maphttpbf_ == IntPtr.Zero)
 				id_a_Lhmsmapaa_maphttpbf_ = JNIEnv.GetMethodID (class_ref, "a", "(Lhmsmapaa/maphttpbf;)Lhmsmapaa/maphttpbh;");
@@ -150,7 +150,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// TransferLocalRef hands the local reference returned by CallObjectMethod to the
 			// wrapper, which releases it. Deleting it here as well would free it twice.
-			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh __ret = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_a_Lhmsmapaa_maphttpbf_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Hmsmapaa.Maphttpbh __ret = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbh> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_a_Lhmsmapaa_maphttpbf_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
@@ -166,14 +166,14 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 		static IntPtr n_A_Lhmsmapaa_maphttpbh_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaf __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Hmsmapaa.Maphttpbh p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbh> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.A (p0));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_a_Lhmsmapaa_maphttpbh_;
-		public unsafe global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpab A (global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh p0)
+		public unsafe global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpab A (global::Hmsmapaa.Maphttpbh p0)
 		{
 			if (id_a_Lhmsmapaa_maphttpbh_ == IntPtr.Zero)
 				id_a_Lhmsmapaa_maphttpbh_ = JNIEnv.GetMethodID (class_ref, "a", "(Lhmsmapaa/maphttpbh;)Lhmsmapaa/hmsmapaa/hmsmapaa/maphttpab;");
@@ -195,14 +195,14 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 		static void n_A_Lhmsmapaa_maphttpbh_Lhmsmapaa_maphttpbh_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaf __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh p1 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Hmsmapaa.Maphttpbh p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbh> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Hmsmapaa.Maphttpbh p1 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbh> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_a_Lhmsmapaa_maphttpbh_Lhmsmapaa_maphttpbh_;
-		public unsafe void A (global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh p0, global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh p1)
+		public unsafe void A (global::Hmsmapaa.Maphttpbh p0, global::Hmsmapaa.Maphttpbh p1)
 		{
 			if (id_a_Lhmsmapaa_maphttpbh_Lhmsmapaa_maphttpbh_ == IntPtr.Zero)
 				id_a_Lhmsmapaa_maphttpbh_Lhmsmapaa_maphttpbh_ = JNIEnv.GetMethodID (class_ref, "a", "(Lhmsmapaa/maphttpbh;Lhmsmapaa/maphttpbh;)V");
@@ -225,13 +225,13 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 		static void n_B_Lhmsmapaa_maphttpbf_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaf __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbf p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbf> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Hmsmapaa.Maphttpbf p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbf> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.B (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_b_Lhmsmapaa_maphttpbf_;
-		public unsafe void B (global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbf p0)
+		public unsafe void B (global::Hmsmapaa.Maphttpbf p0)
 		{
 			if (id_b_Lhmsmapaa_maphttpbf_ == IntPtr.Zero)
 				id_b_Lhmsmapaa_maphttpbf_ = JNIEnv.GetMethodID (class_ref, "b", "(Lhmsmapaa/maphttpbf;)V");

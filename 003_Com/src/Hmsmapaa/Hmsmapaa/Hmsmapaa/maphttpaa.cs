@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 	// Metadata.xml XPath class reference: path="/api/package[@name='hmsmapaa.hmsmapaa.hmsmapaa']/class[@name='maphttpaa']"
 	[global::Android.Runtime.Register ("hmsmapaa/hmsmapaa/hmsmapaa/maphttpaa", DoNotGenerateAcw=true)]
-	public sealed class Maphttpaa : global::Java.Lang.Object, global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpaz {
+	public sealed class Maphttpaa : global::Java.Lang.Object, global::Hmsmapaa.IMaphttpaz {
 
 		internal static IntPtr class_ref {
 			get {
@@ -52,7 +52,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa.hmsmapaa.hmsmapaa']/class[@name='maphttpaa']/method[@name='a' and count(parameter)=1 and parameter[1][@type='hmsmapaa.maphttpaz.maphttpaa']]"
 		[Register ("a", "(Lhmsmapaa/maphttpaz$maphttpaa;)Lhmsmapaa/maphttpbh;", "")]
-		public unsafe global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh A (global::Hmsmapaa.Hmsmapaa.Hmsmapaa.IMaphttpazMaphttpaa p0)
+		public unsafe global::Hmsmapaa.Maphttpbh A (global::Hmsmapaa.IMaphttpazMaphttpaa p0)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -60,7 +60,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 				// The result arrives as a local reference. TransferLocalRef makes the returned
 				// wrapper responsible for releasing it.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("a.(Lhmsmapaa/maphttpaz$maphttpaa;)Lhmsmapaa/maphttpbh;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbh> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

@@ -10,14 +10,14 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='hmsmapaa.hmsmapaa.hmsmapaa']/class[@name='maphttpac']/field[@name='b']"
 		[Register ("b")]
-		public global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh B {
+		public global::Hmsmapaa.Maphttpbh B {
 			get {
 				const string __id = "b.Lhmsmapaa/maphttpbh;";
 
 			// GetObjectValue yields a local reference that is then owned by the wrapper. A null
 			// field gives null.
 			var __v = _members.InstanceFields.GetObjectValue (__id, this);
-				return global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh>(__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpbh>(__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				const string __id = "b.Lhmsmapaa/maphttpbh;";
@@ -52,7 +52,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa.hmsmapaa.hmsmapaa']/class[@name='maphttpac']/method[@name='a' and count(parameter)=2 and parameter[1][@type='hmsmapaa.maphttpbh'] and parameter[2][@type='hmsmapaa.maphttpbf']]"
 		[Register ("a", "(Lhmsmapaa/maphttpbh;Lhmsmapaa/maphttpbf;)Z", "")]
-		public static unsafe bool A (global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh p0, global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbf p1)
+		public static unsafe bool A (global::Hmsmapaa.Maphttpbh p0, global::Hmsmapaa.Maphttpbf p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -94,7 +94,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaa {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='hmsmapaa.hmsmapaa.hmsmapaa']/class[@name='maphttpac']/class[@name='maphttpaa']/constructor[@name='maphttpaa' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='hmsmapaa.maphttpbf'] and parameter[3][@type='hmsmapaa.maphttpbh']]"
 			[Register (".ctor", "(JLhmsmapaa/maphttpbf;Lhmsmapaa/maphttpbh;)V", "")]
-			public unsafe Maphttpaa (long p0, global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbf p1, global::Hmsmapaa.Hmsmapaa.Hmsmapaa.Maphttpbh p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Maphttpaa (long p0, global::Hmsmapaa.Maphttpbf p1, global::Hmsmapaa.Maphttpbh p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;

@@ -6,7 +6,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapad {
 	/// hmsmapaa/hmsmapaa/hmsmapad/maphttpah
 	/// </java-name>
 	[global::Android.Runtime.Register ("hmsmapaa/hmsmapaa/hmsmapad/maphttpah", DoNotGenerateAcw=true)]
-	public sealed class Maphttpah : global::Hmsmapaa.Hmsmapaa.Hmsmapad.Maphttpbi {
+	public sealed class Maphttpah : global::Hmsmapaa.Maphttpbi {
 
 		internal static new IntPtr class_ref {
 			get {
@@ -65,7 +65,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapad {
 		internal static readonly global::Java.Interop.JniPeerMembers _members =  new global::Android.Runtime.XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapad/maphttpah", typeof (Maphttpah));
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapaa.hmsmapaa.hmsmapad']/class[@name='maphttpah']/method[@name='a' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("a", "()Lhmsmapaa/maphttpba;", "")]
-		public override unsafe global::Hmsmapaa.Hmsmapaa.Hmsmapad.Maphttpba A ()
+		public override unsafe global::Hmsmapaa.Maphttpba A ()
 		{
 			const string __id = "a.()Lhmsmapaa/maphttpba;";
 
@@ -73,7 +73,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapad {
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// TransferLocalRef hands the returned local reference to the wrapper, which
 				// releases it; a Java null yields null.
-				return global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapad.Maphttpba> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Hmsmapaa.Maphttpba> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

@@ -99,8 +99,8 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 		/// </summary>
 		static void n_A_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapaf.IMaphttpam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpab> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.IMaphttpam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpab> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.A (p0, p1);
 		}
 #pragma warning restore 0169
@@ -131,7 +131,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 		/// </summary>
 		static bool n_A_ILhmsmapab_maphttpae_IZ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2, bool p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapaf.IMaphttpam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.IMaphttpam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<Hmsmapab.IMaphttpae> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.A (p0, p1, p2, p3);
 			return __ret;
@@ -166,7 +166,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 		/// </summary>
 		static bool n_A_ILjava_util_List_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapaf.IMaphttpam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.IMaphttpam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Android.Runtime.JavaList<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpac>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.A (p0, p1);
 			return __ret;
@@ -202,7 +202,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 
 		static bool n_A_ILjava_util_List_Z (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, bool p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapaf.IMaphttpam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.IMaphttpam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Android.Runtime.JavaList<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpac>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.A (p0, p1, p2);
 			return __ret;

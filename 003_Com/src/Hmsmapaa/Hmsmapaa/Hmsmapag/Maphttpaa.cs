@@ -122,7 +122,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapag {
 		/// </summary>
 		static IntPtr n_A_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.A (p0));
 			return __ret;
@@ -161,7 +161,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapag {
 
 		static void n_A_Ljava_io_File_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.A (p0, p1);
@@ -193,7 +193,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapag {
 
 		static IntPtr n_B_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.B (p0));
 			return __ret;
@@ -222,7 +222,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapag {
 
 		static IntPtr n_C_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.C (p0));
 			return __ret;
@@ -251,7 +251,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapag {
 
 		static void n_D_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.D (p0);
 		}
@@ -278,7 +278,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapag {
 
 		static bool n_E_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.E (p0);
 			return __ret;
@@ -310,7 +310,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapag {
 
 		static long n_F_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			long __ret = __this.F (p0);
 			return __ret;
@@ -342,7 +342,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapag {
 
 		static void n_G_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapag.IMaphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.G (p0);
 		}

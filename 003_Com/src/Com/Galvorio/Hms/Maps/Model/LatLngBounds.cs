@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Galvorio.Hms.Maps.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='LatLngBounds']"
+	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/LatLngBounds", DoNotGenerateAcw=true)]
+	public class LatLngBounds : global::Java.Lang.Object {
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/LatLngBounds", typeof (LatLngBounds));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected LatLngBounds (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

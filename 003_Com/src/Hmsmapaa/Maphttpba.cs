@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Hmsmapaa {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='hmsmapaa']/class[@name='maphttpba']"
+	[global::Android.Runtime.Register ("hmsmapaa/maphttpba", DoNotGenerateAcw=true)]
+	public class Maphttpba : global::Java.Lang.Object {
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpba", typeof (Maphttpba));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Maphttpba (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Hmsmapab {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='hmsmapab']/class[@name='maphttpaf']"
+	[global::Android.Runtime.Register ("hmsmapab/maphttpaf", DoNotGenerateAcw=true)]
+	public class Maphttpaf : global::Java.Lang.Object {
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpaf", typeof (Maphttpaf));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Maphttpaf (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
