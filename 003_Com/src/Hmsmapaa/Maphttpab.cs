@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpab", DoNotGenerateAcw=true)]
 	public class Maphttpab : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpab", typeof (Maphttpab));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpab", typeof (Maphttpab));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpan", DoNotGenerateAcw=true)]
 	public class Maphttpan : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpan", typeof (Maphttpan));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpan", typeof (Maphttpan));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpau", DoNotGenerateAcw=true)]
 	public class Maphttpau : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpau", typeof (Maphttpau));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpau", typeof (Maphttpau));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

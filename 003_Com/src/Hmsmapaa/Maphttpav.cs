@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpav", DoNotGenerateAcw=true)]
 	public class Maphttpav : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpav", typeof (Maphttpav));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpav", typeof (Maphttpav));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
@@ -28,7 +28,7 @@ namespace Hmsmapaa {
 		[global::Android.Runtime.Register ("hmsmapaa/maphttpav$maphttpaa", DoNotGenerateAcw=true)]
 		public class Maphttpaa : global::Java.Lang.Object {
 
-			internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpav$maphttpaa", typeof (Maphttpaa));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpav$maphttpaa", typeof (Maphttpaa));
 
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 				get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpay", DoNotGenerateAcw=true)]
 	public class Maphttpay : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpay", typeof (Maphttpay));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpay", typeof (Maphttpay));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

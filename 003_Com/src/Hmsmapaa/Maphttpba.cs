@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpba", DoNotGenerateAcw=true)]
 	public class Maphttpba : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpba", typeof (Maphttpba));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpba", typeof (Maphttpba));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

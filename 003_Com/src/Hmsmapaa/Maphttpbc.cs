@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpbc", DoNotGenerateAcw=true)]
 	public class Maphttpbc : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbc", typeof (Maphttpbc));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbc", typeof (Maphttpbc));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
@@ -28,7 +28,7 @@ namespace Hmsmapaa {
 		[global::Android.Runtime.Register ("hmsmapaa/maphttpbc$maphttpaa", DoNotGenerateAcw=true)]
 		public class Maphttpaa : global::Java.Lang.Object {
 
-			internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbc$maphttpaa", typeof (Maphttpaa));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbc$maphttpaa", typeof (Maphttpaa));
 
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 				get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpbf", DoNotGenerateAcw=true)]
 	public class Maphttpbf : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbf", typeof (Maphttpbf));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbf", typeof (Maphttpbf));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpbi", DoNotGenerateAcw=true)]
 	public abstract class Maphttpbi : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbi", typeof (Maphttpbi));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbi", typeof (Maphttpbi));
 
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpbj", DoNotGenerateAcw=true)]
 	public class Maphttpbj : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbj", typeof (Maphttpbj));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbj", typeof (Maphttpbj));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa {
 	[global::Android.Runtime.Register ("hmsmapaa/maphttpbk", DoNotGenerateAcw=true)]
 	public class Maphttpbk : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbk", typeof (Maphttpbk));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/maphttpbk", typeof (Maphttpbk));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapab {
 	[global::Android.Runtime.Register ("hmsmapab/maphttpac", DoNotGenerateAcw=true)]
 	public class Maphttpac : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpac", typeof (Maphttpac));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpac", typeof (Maphttpac));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
@@ -28,7 +28,7 @@ namespace Hmsmapab {
 		[global::Android.Runtime.Register ("hmsmapab/maphttpac$maphttpaa", DoNotGenerateAcw=true)]
 		public class Maphttpaa : global::Java.Lang.Object {
 
-			internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpac$maphttpaa", typeof (Maphttpaa));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpac$maphttpaa", typeof (Maphttpaa));
 
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 				get { return _members; }

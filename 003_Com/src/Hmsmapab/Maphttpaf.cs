@@ -8,7 +8,7 @@ namespace Hmsmapab {
 	[global::Android.Runtime.Register ("hmsmapab/maphttpaf", DoNotGenerateAcw=true)]
 	public class Maphttpaf : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpaf", typeof (Maphttpaf));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpaf", typeof (Maphttpaf));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

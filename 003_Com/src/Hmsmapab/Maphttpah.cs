@@ -8,7 +8,7 @@ namespace Hmsmapab {
 	[global::Android.Runtime.Register ("hmsmapab/maphttpah", DoNotGenerateAcw=true)]
 	public abstract class Maphttpah : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpah", typeof (Maphttpah));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpah", typeof (Maphttpah));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

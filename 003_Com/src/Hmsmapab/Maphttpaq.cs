@@ -8,7 +8,7 @@ namespace Hmsmapab {
 	[global::Android.Runtime.Register ("hmsmapab/maphttpaq", DoNotGenerateAcw=true)]
 	public class Maphttpaq : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpaq", typeof (Maphttpaq));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpaq", typeof (Maphttpaq));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

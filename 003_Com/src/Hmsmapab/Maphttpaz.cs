@@ -8,7 +8,7 @@ namespace Hmsmapab {
 	[global::Android.Runtime.Register ("hmsmapab/maphttpaz", DoNotGenerateAcw=true)]
 	public class Maphttpaz : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpaz", typeof (Maphttpaz));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapab/maphttpaz", typeof (Maphttpaz));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

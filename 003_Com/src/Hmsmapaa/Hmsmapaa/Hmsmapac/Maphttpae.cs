@@ -8,7 +8,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapac {
 	[global::Android.Runtime.Register ("hmsmapaa/hmsmapaa/hmsmapac/maphttpae", DoNotGenerateAcw=true)]
 	public class Maphttpae : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapac/maphttpae", typeof (Maphttpae));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapac/maphttpae", typeof (Maphttpae));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

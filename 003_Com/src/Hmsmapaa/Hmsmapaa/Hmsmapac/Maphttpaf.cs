@@ -8,7 +8,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapac {
 	[global::Android.Runtime.Register ("hmsmapaa/hmsmapaa/hmsmapac/maphttpaf", DoNotGenerateAcw=true)]
 	public class Maphttpaf : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapac/maphttpaf", typeof (Maphttpaf));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapac/maphttpaf", typeof (Maphttpaf));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 	[global::Android.Runtime.Register ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpac", DoNotGenerateAcw=true)]
 	public class Maphttpac : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpac", typeof (Maphttpac));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpac", typeof (Maphttpac));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 	[global::Android.Runtime.Register ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpai", DoNotGenerateAcw=true)]
 	public class Maphttpai : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpai", typeof (Maphttpai));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpai", typeof (Maphttpai));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

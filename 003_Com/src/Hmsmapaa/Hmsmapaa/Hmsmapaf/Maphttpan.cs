@@ -8,7 +8,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 	[global::Android.Runtime.Register ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpan", DoNotGenerateAcw=true)]
 	public class Maphttpan : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpan", typeof (Maphttpan));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("hmsmapaa/hmsmapaa/hmsmapaf/maphttpan", typeof (Maphttpan));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

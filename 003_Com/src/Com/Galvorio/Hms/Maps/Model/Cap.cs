@@ -8,7 +8,7 @@ namespace Com.Galvorio.Hms.Maps.Model {
 	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/Cap", DoNotGenerateAcw=true)]
 	public class Cap : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/Cap", typeof (Cap));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/Cap", typeof (Cap));
 
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }

@@ -8,7 +8,7 @@ namespace Com.Galvorio.Hms.Maps.Model {
 	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/LatLngBounds", DoNotGenerateAcw=true)]
 	public class LatLngBounds : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/LatLngBounds", typeof (LatLngBounds));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/LatLngBounds", typeof (LatLngBounds));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

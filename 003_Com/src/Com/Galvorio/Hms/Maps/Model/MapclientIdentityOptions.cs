@@ -8,7 +8,7 @@ namespace Com.Galvorio.Hms.Maps.Model {
 	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/MapclientIdentityOptions", DoNotGenerateAcw=true)]
 	public class MapclientIdentityOptions : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/MapclientIdentityOptions", typeof (MapclientIdentityOptions));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/MapclientIdentityOptions", typeof (MapclientIdentityOptions));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

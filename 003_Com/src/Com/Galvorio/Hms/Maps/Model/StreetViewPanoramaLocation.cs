@@ -8,7 +8,7 @@ namespace Com.Galvorio.Hms.Maps.Model {
 	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/StreetViewPanoramaLocation", DoNotGenerateAcw=true)]
 	public class StreetViewPanoramaLocation : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/StreetViewPanoramaLocation", typeof (StreetViewPanoramaLocation));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/StreetViewPanoramaLocation", typeof (StreetViewPanoramaLocation));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Com.Galvorio.Hms.Maps.Model {
 	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/StreetViewPanoramaOrientation", DoNotGenerateAcw=true)]
 	public class StreetViewPanoramaOrientation : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/StreetViewPanoramaOrientation", typeof (StreetViewPanoramaOrientation));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/StreetViewPanoramaOrientation", typeof (StreetViewPanoramaOrientation));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Com.Galvorio.Hms.Maps.Model {
 	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/StreetViewSource", DoNotGenerateAcw=true)]
 	public class StreetViewSource : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/StreetViewSource", typeof (StreetViewSource));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/StreetViewSource", typeof (StreetViewSource));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Com.Galvorio.Hms.Maps.Model {
 	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/Tile", DoNotGenerateAcw=true)]
 	public class Tile : global::Java.Lang.Object {
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/Tile", typeof (Tile));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/Tile", typeof (Tile));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
