@@ -3,6 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 
 using Android.Locations;
 using Android.Runtime;
+using Java.Interop;
 using Android.Views;
 
 using Com.Galvorio.Hms.Maps.Model;
