@@ -36,6 +36,11 @@ namespace FuelMap.Views
             grdMain.IsVisible = true;
         }
 
+        public void AddPopup(View popup)
+        {
+            AddView(new Popups.PopupView(popup));
+        }
+
         public void AddView(View view)
         {
             grdRoot.Children.Add(view);
