@@ -1,6 +1,6 @@
 // Stand-in for the Android runtime (Java.Interop): the member tables through which a generated peer
-// calls its Java side, keyed by JNI member name and signature ("name.(sig)ret"). The calls that reach
-// the Java side are not wired yet.
+// calls its Java side, keyed by JNI member name and signature ("name.(sig)ret"); the calls go to the
+// Java-side object of the peer's handle (JavaVM).
 using System;
 
 namespace Java.Interop
@@ -32,25 +32,30 @@ namespace Java.Interop
             internal JniInstanceMethods(JniPeerMembers members) { Members = members; }
             internal JniPeerMembers Members { get; }
 
-            public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
+            /// <summary>Makes the Java object (constructor run at once); a class with no Java-side stand-in, such as
+            /// java/lang/Object under a managed subclass, gets the Java half of a peer.</summary>
+            public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+                => new JniObjectReference(JavaVM.New(Members.JniPeerTypeName, constructorSignature, new Args(parameters)).Handle);
+            public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
-            public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
+            static object Call(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Of(self).Call(encodedMember, new Args(parameters));
 
-            public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
+            public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
+            public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool)Call(encodedMember, self, parameters);
+            public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int)Call(encodedMember, self, parameters);
+            public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long)Call(encodedMember, self, parameters);
+            public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference(JavaVM.Ref(Call(encodedMember, self, parameters)));
 
-            public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => throw Jni.NotYet();
+            public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
+            public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool)Call(encodedMember, self, parameters);
+            public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int)Call(encodedMember, self, parameters);
+            public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference(JavaVM.Ref(Call(encodedMember, self, parameters)));
+
+            public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
+            public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool)Call(encodedMember, self, parameters);
+            public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int)Call(encodedMember, self, parameters);
+            public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long)Call(encodedMember, self, parameters);
+            public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference(JavaVM.Ref(Call(encodedMember, self, parameters)));
         }
 
         public sealed unsafe class JniStaticMethods
@@ -58,12 +63,12 @@ namespace Java.Interop
             internal JniStaticMethods(JniPeerMembers members) { Members = members; }
             internal JniPeerMembers Members { get; }
 
-            public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => throw Jni.NotYet();
-            public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => throw Jni.NotYet();
+            public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
+            public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => (bool)Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
+            public sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => (sbyte)Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
+            public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => (int)Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
+            public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => (long)Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
+            public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => new JniObjectReference(JavaVM.Ref(Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters))));
         }
 
         public sealed class JniInstanceFields
@@ -71,12 +76,13 @@ namespace Java.Interop
             internal JniInstanceFields(JniPeerMembers members) { Members = members; }
             internal JniPeerMembers Members { get; }
 
-            public int GetInt32Value(string encodedMember, IJavaPeerable self) => throw Jni.NotYet();
-            public float GetSingleValue(string encodedMember, IJavaPeerable self) => throw Jni.NotYet();
-            public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => throw Jni.NotYet();
-            public void SetValue(string encodedMember, IJavaPeerable self, int value) => throw Jni.NotYet();
-            public void SetValue(string encodedMember, IJavaPeerable self, float value) => throw Jni.NotYet();
-            public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => throw Jni.NotYet();
+            public int GetInt32Value(string encodedMember, IJavaPeerable self) => (int)JavaVM.Of(self).Get(encodedMember);
+            public float GetSingleValue(string encodedMember, IJavaPeerable self) => (float)JavaVM.Of(self).Get(encodedMember);
+            public double GetDoubleValue(string encodedMember, IJavaPeerable self) => (double)JavaVM.Of(self).Get(encodedMember);
+            public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => new JniObjectReference(JavaVM.Ref(JavaVM.Of(self).Get(encodedMember)));
+            public void SetValue(string encodedMember, IJavaPeerable self, int value) => JavaVM.Of(self).Set(encodedMember, value);
+            public void SetValue(string encodedMember, IJavaPeerable self, float value) => JavaVM.Of(self).Set(encodedMember, value);
+            public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => JavaVM.Of(self).Set(encodedMember, JavaVM.Get(value.Handle));
         }
 
         public sealed class JniStaticFields
@@ -84,7 +90,7 @@ namespace Java.Interop
             internal JniStaticFields(JniPeerMembers members) { Members = members; }
             internal JniPeerMembers Members { get; }
 
-            public JniObjectReference GetObjectValue(string encodedMember) => throw Jni.NotYet();
+            public unsafe JniObjectReference GetObjectValue(string encodedMember) => new JniObjectReference(JavaVM.Ref(Members.JniPeerType.Class.CallStatic(encodedMember, new Args(null))));
         }
     }
 
@@ -93,7 +99,8 @@ namespace Java.Interop
     {
         public JniType(string classname) { Name = classname; }
         public string Name { get; }
-        public JniObjectReference PeerReference => throw Jni.NotYet();
+        internal JavaClass Class => JavaVM.Class(Name);
+        public JniObjectReference PeerReference => new JniObjectReference(Class.Handle);
     }
 
     public interface IJavaPeerable : IDisposable
@@ -117,6 +124,7 @@ namespace Java.Interop
         [System.Runtime.InteropServices.FieldOffset(0)] internal int i;
         [System.Runtime.InteropServices.FieldOffset(0)] internal long j;
         [System.Runtime.InteropServices.FieldOffset(0)] internal float f;
+        [System.Runtime.InteropServices.FieldOffset(0)] internal double d;
         [System.Runtime.InteropServices.FieldOffset(0)] internal IntPtr l;
 
         public JniArgumentValue(bool value) { this = default; z = value; }
@@ -124,6 +132,7 @@ namespace Java.Interop
         public JniArgumentValue(int value) { this = default; i = value; }
         public JniArgumentValue(long value) { this = default; j = value; }
         public JniArgumentValue(float value) { this = default; f = value; }
+        public JniArgumentValue(double value) { this = default; d = value; }
         public JniArgumentValue(IntPtr value) { this = default; l = value; }
     }
 

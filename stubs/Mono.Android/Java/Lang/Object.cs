@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime: java.lang.Object, the base of every Java peer. A peer keeps the
-// handle that names its Java-side object.
+// handle that names its Java-side object and is bound to it in the VM's table (JavaVM).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -13,7 +13,14 @@ namespace Java.Lang
 
         IntPtr handle;
 
-        public Object() { }
+        /// <summary>An object made from C#: its Java half is made through the member table, as generated constructors do.</summary>
+        public unsafe Object() : this(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+            SetHandle(_members.InstanceMethods.StartCreateInstance("()V", GetType(), null).Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
+        }
 
         public Object(IntPtr handle, JniHandleOwnership transfer) { SetHandle(handle, transfer); }
 
@@ -25,18 +32,28 @@ namespace Java.Lang
 
         protected virtual Type ThresholdType => _members.ManagedPeerType;
 
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { handle = value; }
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            handle = value;
+            JavaVM.Bind(value, this);
+        }
 
         /// <summary>The peer of a handle: the managed object that owns it, or a new wrapper (an Invoker for an interface).</summary>
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
-            => handle == IntPtr.Zero ? null : throw Jni.NotYet();
+            => JavaVM.GetObject<T>(handle, transfer);
 
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
             => GetObject<T>(handle, transfer);
 
         public virtual bool Equals(Object obj) => ReferenceEquals(this, obj);
 
-        public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+        public void Dispose()
+        {
+            Dispose(true);
+            JavaVM.Unbind(handle, this);
+            handle = IntPtr.Zero;
+            GC.SuppressFinalize(this);
+        }
 
         protected virtual void Dispose(bool disposing) { }
     }

@@ -23,7 +23,11 @@ namespace Java.Lang
 
         protected virtual Type ThresholdType => _members.ManagedPeerType;
 
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { handle = value; }
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            handle = value;
+            JavaVM.Bind(value, this);
+        }
 
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
 
