@@ -23,5 +23,47 @@ namespace Com.Galvorio.Hms.Maps.Model {
 		}
 
 		protected LatLng (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='LatLng']/field[@name='latitude']"
+		[Register ("latitude")]
+		public double Latitude {
+			get {
+				const string __id = "latitude.D";
+
+				var __v = _members.InstanceFields.GetDoubleValue (__id, this);
+				return __v;
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='LatLng']/field[@name='longitude']"
+		[Register ("longitude")]
+		public double Longitude {
+			get {
+				const string __id = "longitude.D";
+
+				var __v = _members.InstanceFields.GetDoubleValue (__id, this);
+				return __v;
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='LatLng']/constructor[@name='LatLng' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
+		[Register (".ctor", "(DD)V", "")]
+		public unsafe LatLng (double p0, double p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(DD)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+			}
+		}
 	}
 }

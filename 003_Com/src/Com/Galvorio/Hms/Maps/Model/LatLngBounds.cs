@@ -23,5 +23,27 @@ namespace Com.Galvorio.Hms.Maps.Model {
 		}
 
 		protected LatLngBounds (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='LatLngBounds']/field[@name='northeast']"
+		[Register ("northeast")]
+		public global::Com.Galvorio.Hms.Maps.Model.LatLng Northeast {
+			get {
+				const string __id = "northeast.Lcom/galvorio/hms/maps/model/LatLng;";
+
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.Maps.Model.LatLng> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='LatLngBounds']/field[@name='southwest']"
+		[Register ("southwest")]
+		public global::Com.Galvorio.Hms.Maps.Model.LatLng Southwest {
+			get {
+				const string __id = "southwest.Lcom/galvorio/hms/maps/model/LatLng;";
+
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.Maps.Model.LatLng> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

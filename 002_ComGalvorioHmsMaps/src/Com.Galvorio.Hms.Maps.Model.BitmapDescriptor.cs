@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Galvorio.Hms.Maps.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='BitmapDescriptor']"
+	[global::Android.Runtime.Register ("com/galvorio/hms/maps/model/BitmapDescriptor", DoNotGenerateAcw=true)]
+	public class BitmapDescriptor : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/maps/model/BitmapDescriptor", typeof (BitmapDescriptor));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected BitmapDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
