@@ -364,7 +364,7 @@ namespace FuelMap.Views
 		{
 			if (BindingContext is Site s)
 			{
-				Location location = new Location(s.lat, s.lng);
+				Xamarin.Essentials.Location location = new Xamarin.Essentials.Location(s.lat, s.lng);
 				MapLaunchOptions options = new MapLaunchOptions { NavigationMode = NavigationMode.Driving, Name = s.getTitle };
 
 				location.OpenMapsAsync(options);

@@ -113,7 +113,7 @@ namespace Xamarin.Forms.Platform.Android
                 case Entry en: return "[" + (string.IsNullOrEmpty(en.Text) ? en.Placeholder : en.Text) + (en.IsFocused ? "|" : "") + "]";
                 case Button b: return "(" + b.Text + ")";
                 case Switch s: return s.IsToggled ? "(on)" : "(off)";
-                case Image i when i.GestureRecognizers.Count > 0: return "<" + (i.Source as FileImageSource)?.File + ">";
+                case Image i when i.GestureRecognizers.Count > 0 || i.InputTransparent && i.Parent is View p && p.GestureRecognizers.Count > 0: return "<" + (i.Source as FileImageSource)?.File + ">";
                 default: return null;
             }
         }

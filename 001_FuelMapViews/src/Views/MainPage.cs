@@ -1,4 +1,6 @@
 using System;
+using FuelMap.Models.Core;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 
 namespace FuelMap.Views
@@ -33,6 +35,10 @@ namespace FuelMap.Views
         public void Loaded()
         {
             RemoveView(loader);
+            // The first start's time, from which station edits open after three days.
+            if (Preferences.Get("timeFirstOpened", 0L) == 0) Preferences.Set("timeFirstOpened", Time.UtcNow());
+            // Made here because its price cells need the fuel types that the Loader has read.
+            grdMain.Children.Add(new StationDetails { IsVisible = false });
             grdMain.IsVisible = true;
         }
 
