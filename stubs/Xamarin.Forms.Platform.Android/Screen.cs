@@ -121,7 +121,7 @@ namespace Xamarin.Forms.Platform.Android
         static bool OffScreen(VisualElement v)
         {
             double x = 0, y = 0;
-            for (Element e = v; e is VisualElement ve; e = e.Parent) { x += ve.X + ve.TranslationX; y += ve.Y + ve.TranslationY; }
+            for (Element e = v; e != null; e = e.Parent) if (e is VisualElement ve) { x += ve.X + ve.TranslationX; y += ve.Y + ve.TranslationY; }
             return size.Width > 0 && (y >= size.Height || x >= size.Width || y + v.Height <= 0 || x + v.Width <= 0);
         }
 
