@@ -1,6 +1,8 @@
 // Stand-in for Xamarin.Forms.Maps: Map, the Forms view and the native Google map in one. Like the
 // native map, it shows the requested region fitted to its view, and reports each new region through
-// PropertyChanged("VisibleRegion").
+// PropertyChanged("VisibleRegion"); it holds its markers, map type and padding.
+using System.Collections.Generic;
+
 namespace Xamarin.Forms.Maps
 {
     public class Map : View
@@ -22,6 +24,13 @@ namespace Xamarin.Forms.Maps
         }
 
         public MapSpan LastMoveToRegion { get; private set; }
+
+        public IList<Pin> Pins { get; } = new List<Pin>();
+
+        public MapType MapType { get; set; }
+
+        /// <summary>The edges of the view that the app's own views cover (the native map's padding).</summary>
+        public Thickness Padding { get; set; }
 
         public MapSpan VisibleRegion
         {

@@ -18,6 +18,7 @@ namespace Xamarin.Forms.Platform.Android
         static Size size;
         static string lastShown;
         static readonly Dictionary<string, Action<string>> commands = new Dictionary<string, Action<string>>();
+        static readonly List<Func<Element, IEnumerable<string>>> drawn = new List<Func<Element, IEnumerable<string>>>();
         static readonly ConditionalWeakTable<ItemsView, List<View>> realized = new ConditionalWeakTable<ItemsView, List<View>>();
 
         /// <summary>Prints the screen each time it changes (off for tests that read it themselves).</summary>
@@ -70,6 +71,9 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>A gesture command that another part of the phone (a native map, say) takes.</summary>
         public static void AddCommand(string name, Action<string> run) => commands[name] = run;
 
+        /// <summary>The texts that a native part draws inside an element itself (a map's markers, say).</summary>
+        public static void AddTexts(Func<Element, IEnumerable<string>> texts) => drawn.Add(texts);
+
         /// <summary>The texts the screen shows now, top to bottom in drawing order.</summary>
         public static List<string> Describe()
         {
@@ -92,6 +96,7 @@ namespace Xamarin.Forms.Platform.Android
             if (e is VisualElement v && (!v.IsVisible || v.Opacity <= 0 || OffScreen(v))) return;
             string text = TextOf(e);
             if (text != null) visit(e, text);
+            foreach (var texts in drawn) foreach (var t in texts(e) ?? Enumerable.Empty<string>()) visit(e, t);
             if (e is ListView list)
             {
                 foreach (var cell in list.TemplatedItems.OfType<ViewCell>()) if (cell.View != null) Walk(cell.View, visit);
