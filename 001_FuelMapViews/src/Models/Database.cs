@@ -68,6 +68,7 @@ namespace FuelMap.Models
             {
                 carDB = Open("car.db3");
                 carDB.CreateTable<MyCar>();
+                carDB.CreateTable<FillUp>();
             });
         }
 
@@ -100,6 +101,11 @@ namespace FuelMap.Models
         public static MyCar GetCarFromName(string name) => carDB.Table<MyCar>().Where(c => c.name == name).FirstOrDefault();
 
         public static void SaveNewCar(MyCar car) => carDB.Insert(car);
+
+        /// <summary>The car's fill-ups, the latest first.</summary>
+        public static List<FillUp> GetFillUps(int carId) => carDB.Table<FillUp>().Where(f => f.car == carId).OrderByDescending(f => f.time).ToList();
+
+        public static void SaveFillUp(FillUp fillUp) => carDB.Insert(fillUp);
 
         public static List<Site> GetAllSites() => siteDB.Table<Site>().ToList();
 

@@ -6,6 +6,7 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using FuelMap.Models.Core;
 using FuelMap.Views;
+using FuelMap.Views.Map;
 using Xamarin.Essentials;
 using Xamarin.Forms.Maps;
 
@@ -49,17 +50,23 @@ namespace FuelMap.Models
                 MainThread.BeginInvokeOnMainThread(() =>
                 {
                     StationList.Current.AllStations = Database.GetAllSites();
+                    MyMap.Current?.UpdateMap(true);
                 });
             }
         }
 
-        /// <summary>Stores the prices of the stations within span degrees of the centre.</summary>
+        /// <summary>Stores the prices of the stations within span degrees of the centre, and shows them.</summary>
         public static async Task GetPrices(Position center, double span)
         {
             string reply = await Get(Kore.url + "getprices.php?ver=" + Kore.Ver + "&lat=" + center.Latitude.ToString(CultureInfo.InvariantCulture) +
                 "&lng=" + center.Longitude.ToString(CultureInfo.InvariantCulture) + "&span=" + span.ToString(CultureInfo.InvariantCulture));
             if (reply == null) return;
             Database.SavePrices(JsonSerializer.Deserialize<List<Price>>(reply));
+            MainThread.BeginInvokeOnMainThread(() =>
+            {
+                MyMap.Current?.UpdateAllPins();
+                StationList.Current?.UpdateList();
+            });
         }
 
         /// <summary>Stores one station's prices; the callback hears whether the server answered.</summary>

@@ -1,4 +1,7 @@
 using System;
+using FuelMap.Models.Core;
+using FuelMap.Views.Core;
+using FuelMap.Views.Map;
 using Xamarin.Forms;
 
 namespace FuelMap.Views
@@ -23,8 +26,29 @@ namespace FuelMap.Views
         {
             Current = this;
             Content = grdRoot;
+
+            // The map's main screen: the map, the zoom-in button that shows while zoomed out too far for
+            // pins, the search bar, the station list and logbook panels and the station's card.
+            var map = new MyMap();
+            var btnZoomIn = new ButtonFrame { VerticalOptions = LayoutOptions.Start, HeightRequest = 44, IsVisible = false, BackgroundColor = Color.White,
+                Margin = new Thickness(30, 100 + Display.GetSafeZone(false).Top, 30, 0),
+                Content = new Label { Text = "Zoom in to see stations", TextColor = FuelColor.Blue, FontSize = FuelFont.Large, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.Center } };
+            btnZoomIn.Clicked += (s, e) => MyMap.Current.ZoomIn();
+            map.SetZoomView(btnZoomIn);
+            var btnLogbook = new Button { Text = "Logbook", HorizontalOptions = LayoutOptions.End, VerticalOptions = LayoutOptions.Start, Margin = new Thickness(0, 80 + Display.GetSafeZone(false).Top, 10, 0) };
+            btnLogbook.Clicked += (s, e) =>
+            {
+                if (Logbook.Current.isOpen) Logbook.Current.Open(false);
+                else Logbook.Current.LoadCar(Logbook.Current.car, true);
+            };
+
+            grdMain.Children.Add(map);
+            grdMain.Children.Add(btnZoomIn);
             grdMain.Children.Add(new StationList());
             grdMain.Children.Add(new Logbook());
+            grdMain.Children.Add(new SearchBar());
+            grdMain.Children.Add(btnLogbook);
+            grdMain.Children.Add(new StationPopup());
             AddView(grdMain);
             AddView(loader);
         }
@@ -32,6 +56,9 @@ namespace FuelMap.Views
         /// <summary>The Loader is done: the main screen shows.</summary>
         public void Loaded()
         {
+            // The station's details are built once the fuel types are known.
+            grdMain.Children.Add(new StationDetails());
+            SearchBar.Current.ShowFuelType();
             RemoveView(loader);
             grdMain.IsVisible = true;
         }
