@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using Android.OS;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -24,6 +26,7 @@ namespace FuelMap.Tests
         public Phone Start(params string[] args)
         {
             Environment.SetEnvironmentVariable("PHONE_DATA_DIR", DataDir);
+            FreshForms();
             Screen.PrintChanges = false;
             using (var started = new ManualResetEventSlim())
             {
@@ -32,6 +35,19 @@ namespace FuelMap.Tests
                 started.Wait();
             }
             return this;
+        }
+
+        /// <summary>
+        /// A phone's app is a process of its own; here the phones share Forms' statics. The animation ticker
+        /// made on the main loop of a phone before, and a relayout that phone queued as it quit, would keep
+        /// this one from animating and laying out.
+        /// </summary>
+        static void FreshForms()
+        {
+            const BindingFlags shared = BindingFlags.Static | BindingFlags.NonPublic;
+            typeof(Ticker).GetField("s_ticker", shared).SetValue(null, null);
+            typeof(Layout).GetField("s_relayoutInProgress", shared).SetValue(null, false);
+            typeof(Layout).GetField("s_resolutionList", shared).SetValue(null, new List<KeyValuePair<Layout, int>>());
         }
 
         public string Run(string command) => Screen.Send(command);
