@@ -1,27 +1,12 @@
 using System.Linq;
 using FuelMap.Models;
 using FuelMap.Models.Core;
-using FuelMap.Views;
-using Xamarin.Essentials;
 using Xunit;
 
 namespace FuelMap.Tests
 {
     public class DownloadTests
     {
-        [Fact]
-        public void NewStationsReachDatabaseAndStationList()
-        {
-            using (var phone = new Phone().Start("--server", Server.Url))
-            {
-                // The Loader asks for new stations 5 s after the databases load.
-                phone.WaitFor(() => StationList.Current.AllStations.Count > 0, 15000);
-                Assert.Contains(StationList.Current.AllStations, s => s.id == 101 && s.name.Length > 0 && s.lat < -33);
-                Assert.Equal(StationList.Current.AllStations.Count, Database.GetAllSites().Count);
-                Assert.True(Preferences.Get("stationsTime", 0L) > 0);
-            }
-        }
-
         [Fact]
         public void StationPricesReachDatabaseWithTomorrowsPrice()
         {

@@ -1,5 +1,7 @@
 using System;
 using FuelMap.Models.Core;
+using FuelMap.Views.Core;
+using FuelMap.Views.Map;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -25,8 +27,29 @@ namespace FuelMap.Views
         {
             Current = this;
             Content = grdRoot;
+
+            // The map's main screen: the map, the zoom-in button that shows while zoomed out too far for
+            // pins, the search bar, the station list and logbook panels and the station's card.
+            var map = new MyMap();
+            var btnZoomIn = new ButtonFrame { VerticalOptions = LayoutOptions.Start, HeightRequest = 44, IsVisible = false, BackgroundColor = Color.White,
+                Margin = new Thickness(30, 100 + Display.GetSafeZone(false).Top, 30, 0),
+                Content = new Label { Text = "Zoom in to see stations", TextColor = FuelColor.Blue, FontSize = FuelFont.Large, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.Center } };
+            btnZoomIn.Clicked += (s, e) => MyMap.Current.ZoomIn();
+            map.SetZoomView(btnZoomIn);
+            var btnLogbook = new Button { Text = "Logbook", HorizontalOptions = LayoutOptions.End, VerticalOptions = LayoutOptions.Start, Margin = new Thickness(0, 80 + Display.GetSafeZone(false).Top, 10, 0) };
+            btnLogbook.Clicked += (s, e) =>
+            {
+                if (Logbook.Current.isOpen) Logbook.Current.Open(false);
+                else Logbook.Current.LoadCar(Logbook.Current.car, true);
+            };
+
+            grdMain.Children.Add(map);
+            grdMain.Children.Add(btnZoomIn);
             grdMain.Children.Add(new StationList());
             grdMain.Children.Add(new Logbook());
+            grdMain.Children.Add(new SearchBar());
+            grdMain.Children.Add(btnLogbook);
+            grdMain.Children.Add(new StationPopup());
             AddView(grdMain);
             AddView(loader);
         }
@@ -34,6 +57,7 @@ namespace FuelMap.Views
         /// <summary>The Loader is done: the main screen shows.</summary>
         public void Loaded()
         {
+            SearchBar.Current.ShowFuelType();
             RemoveView(loader);
             // The first start's time, from which station edits open after three days.
             if (Preferences.Get("timeFirstOpened", 0L) == 0) Preferences.Set("timeFirstOpened", Time.UtcNow());
