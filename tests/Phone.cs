@@ -40,7 +40,7 @@ namespace FuelMap.Tests
         /// <summary>
         /// A phone's app is a process of its own; here the phones share Forms' statics. The animation ticker
         /// made on the main loop of a phone before, and a relayout that phone queued as it quit, would keep
-        /// this one from animating and laying out.
+        /// this one from animating and laying out; the platform services made for it would serve this one.
         /// </summary>
         static void FreshForms()
         {
@@ -48,6 +48,9 @@ namespace FuelMap.Tests
             typeof(Ticker).GetField("s_ticker", shared).SetValue(null, null);
             typeof(Layout).GetField("s_relayoutInProgress", shared).SetValue(null, false);
             typeof(Layout).GetField("s_resolutionList", shared).SetValue(null, new List<KeyValuePair<Layout, int>>());
+            typeof(DependencyService).GetField("s_initialized", shared).SetValue(null, false);
+            ((System.Collections.IList)typeof(DependencyService).GetField("DependencyTypes", shared).GetValue(null)).Clear();
+            ((System.Collections.IDictionary)typeof(DependencyService).GetField("DependencyImplementations", shared).GetValue(null)).Clear();
         }
 
         public string Run(string command) => Screen.Send(command);

@@ -3,6 +3,7 @@ using System.Linq;
 using FuelMap.Models;
 using FuelMap.Models.Core;
 using FuelMap.Views;
+using FuelMap.Views.Map;
 using FuelMap.Views.Core;
 using Xamarin.Essentials;
 using Xunit;
@@ -11,14 +12,17 @@ namespace FuelMap.Tests
 {
     public class StationDetailsTests
     {
-        internal static readonly string Server = Environment.GetEnvironmentVariable("FUELMAP_SERVER");
         static readonly int Today = Time.GetDayFromTimeUTC(Time.UtcNow());
 
-        /// <summary>Starts the app (against FUELMAP_SERVER if set) and waits until the Loader is done.</summary>
+        /// <summary>
+        /// Starts the app against the server stand-in, waits until the Loader is done, and zooms the map in
+        /// where the server has no stations, as a user does before opening one.
+        /// </summary>
         internal static Phone StartLoaded(string dir = null)
         {
-            var phone = string.IsNullOrEmpty(Server) ? new Phone(dir).Start() : new Phone(dir).Start("--server", Server);
-            phone.WaitFor(() => StationDetails.Current?.GetParentView<MainPage>() == MainPage.Current);
+            var phone = new Phone(dir).Start("--server", Server.Url);
+            phone.WaitFor(() => StationDetails.Current?.GetParentView<MainPage>() == MainPage.Current && MyMap.Current.GetVisibleRegion() != null);
+            phone.Run("pan -27.47 153.02 13");
             return phone;
         }
 
@@ -130,8 +134,8 @@ namespace FuelMap.Tests
                 phone.Run("tap Tell us here");
                 phone.Run("type Closed for good");
                 Assert.Equal("tapped", phone.Run("tap Ok"));
-                // The server stand-in saves a report on a seed station; without one, the report fails.
-                phone.WaitFor(() => phone.Shown().Contains(string.IsNullOrEmpty(Server) ? "Unable to send right now. Please try again." : "Report sent. Thank you!"));
+                // The server stand-in saves a report on a seed station.
+                phone.WaitFor(() => phone.Shown().Contains("Report sent. Thank you!"));
                 Assert.DoesNotContain("Reporting site for removal", phone.Shown());
             }
         }

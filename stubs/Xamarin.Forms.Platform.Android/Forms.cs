@@ -24,8 +24,6 @@ namespace Xamarin.Forms
         {
             Context = activity;
             Device.PlatformServices = new Platform.Android.AndroidPlatformServices();
-            // A new start in the same process (tests) gets a new ticker, on the new main looper.
-            typeof(Ticker).GetProperty(nameof(Ticker.Default)).GetSetMethod(true).Invoke(null, new object[] { null });
             Device.Info = new Platform.Android.AndroidDeviceInfo();
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<ISystemResourcesProvider, Platform.Android.ResourcesProvider>();
