@@ -29,7 +29,7 @@ namespace FuelMap.Tests
         }
 
         [Fact]
-        public void UnreachableOrRefusingServerGivesNoSuccess()
+        public async System.Threading.Tasks.Task UnreachableOrRefusingServerGivesNoSuccess()
         {
             using (var phone = new Phone().Start("--server", "http://127.0.0.1:9/"))
             {
@@ -37,9 +37,9 @@ namespace FuelMap.Tests
                 bool? answered = null;
                 Downloader.GetStationPrices(new Site { id = 101 }, ok => answered = ok);
                 Assert.False(answered);
-                Assert.Null(Downloader.Get(Kore.url + "getstations.php").Result);
+                Assert.Null(await Downloader.Get(Kore.url + "getstations.php"));
             }
-            string reply = Downloader.Get(Server.Url + "deletestation.php?ver=1.0&station=999999&reason=x&device=d").Result;
+            string reply = await Downloader.Get(Server.Url + "deletestation.php?ver=1.0&station=999999&reason=x&device=d");
             Assert.DoesNotContain("saved:", reply);
         }
     }

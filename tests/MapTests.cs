@@ -159,7 +159,7 @@ namespace FuelMap.Tests
                 phone.OnMain(() => { MainPage.Current.AddView(new StationEditor(site)); return 0; });
                 Assert.Contains("{new position}", phone.Shown());
                 Assert.Contains("Save", phone.Shown());
-                Assert.False(phone.Shown().Contains("(Filters)"));
+                Assert.DoesNotContain("(Filters)", phone.Shown());
 
                 phone.Run(Pan(lat + 0.001, lng + 0.002, 15));
                 phone.Run("tap Save");
