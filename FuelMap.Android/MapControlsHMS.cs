@@ -30,6 +30,7 @@ namespace FuelMap.Droid
         readonly List<(Marker marker, CustomMapPin custom)> markers = new List<(Marker, CustomMapPin)>();
         GalvorioMap map;
         Marker dragPin;
+        const string DragTitle = "new position";
         Action onReady;
 
         public MapControlsHMS()
@@ -77,22 +78,23 @@ namespace FuelMap.Droid
         {
             var found = markers.FirstOrDefault(m => m.custom.site.id.ToString() == arg || m.custom.site.name.IndexOf(arg, StringComparison.OrdinalIgnoreCase) >= 0);
             if (found.marker == null) throw new InvalidOperationException("no marker shows \"" + arg + "\"");
-            GalvorioJavaSide.TapMarker(IndexOf(found.marker));
+            GalvorioJavaSide.TapMarker(IndexOf(found.marker, found.custom.site.name));
         }
 
         /// <summary>drag LAT LNG: a finger drags the new-position marker there.</summary>
         void Drag(string arg)
         {
             var v = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(x => double.Parse(x, CultureInfo.InvariantCulture)).ToArray();
-            if (dragPin == null || !GalvorioJavaSide.DragMarker(IndexOf(dragPin), v[0], v[1])) throw new InvalidOperationException("no pin to drag");
+            if (dragPin == null || !GalvorioJavaSide.DragMarker(IndexOf(dragPin, DragTitle), v[0], v[1])) throw new InvalidOperationException("no pin to drag");
         }
 
-        int IndexOf(Marker marker)
+        /// <summary>The marker's place on the Java side's map, found by its position and title.</summary>
+        int IndexOf(Marker marker, string title)
         {
             for (int i = 0; i < GalvorioJavaSide.MarkerCount; i++)
             {
                 var m = GalvorioJavaSide.MarkerAt(i);
-                if (m.Latitude == marker.Position.Latitude && m.Longitude == marker.Position.Longitude) return i;
+                if (m.Latitude == marker.Position.Latitude && m.Longitude == marker.Position.Longitude && m.Title == title) return i;
             }
             return -1;
         }
@@ -176,7 +178,7 @@ namespace FuelMap.Droid
         public void StartDragPin(Location l)
         {
             StopDragPin();
-            dragPin = map.AddMarker(new MarkerOptions().SetPosition(new LatLng(l.lat, l.lng)).SetTitle("new position").Draggable(true));
+            dragPin = map.AddMarker(new MarkerOptions().SetPosition(new LatLng(l.lat, l.lng)).SetTitle(DragTitle).Draggable(true));
             MoveMapTo(l, Math.Max(GetZoomLevel(), 14));
         }
 
