@@ -44,7 +44,7 @@ namespace FuelMap.Droid
         /// <summary>pan LAT LNG [ZOOM]: a finger moves the map there; the camera comes to rest on it.</summary>
         void Pan(string arg)
         {
-            var v = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(x => double.Parse(x, CultureInfo.InvariantCulture)).ToArray();
+            var v = Numbers(arg);
             MoveCamera(new Position(v[0], v[1]), v.Length > 2 ? v[2] : GetZoomLevel());
         }
 
@@ -55,6 +55,12 @@ namespace FuelMap.Droid
                 (c.site.id.ToString() == arg || c.site.name.IndexOf(arg, StringComparison.OrdinalIgnoreCase) >= 0));
             if (marker == null) throw new InvalidOperationException("no marker shows \"" + arg + "\"");
             marker.SendMarkerClick();
+        }
+
+        /// <summary>The numbers of a gesture command, as the phone types them.</summary>
+        internal static double[] Numbers(string arg)
+        {
+            return arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(x => double.Parse(x, CultureInfo.InvariantCulture)).ToArray();
         }
 
         double ViewWidth => Map.Width > 0 ? Map.Width : DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using Com.Galvorio.Hms.Maps;
 using Com.Galvorio.Hms.Maps.Model;
@@ -69,7 +68,7 @@ namespace FuelMap.Droid
         /// <summary>pan LAT LNG [ZOOM]: a finger moves the map there; the camera comes to rest on it.</summary>
         void Pan(string arg)
         {
-            var v = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(x => double.Parse(x, CultureInfo.InvariantCulture)).ToArray();
+            var v = MapControlsGMS.Numbers(arg);
             GalvorioJavaSide.MoveCamera(v[0], v[1], v.Length > 2 ? (float)v[2] : GetZoomLevel());
         }
 
@@ -84,7 +83,7 @@ namespace FuelMap.Droid
         /// <summary>drag LAT LNG: a finger drags the new-position marker there.</summary>
         void Drag(string arg)
         {
-            var v = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(x => double.Parse(x, CultureInfo.InvariantCulture)).ToArray();
+            var v = MapControlsGMS.Numbers(arg);
             if (dragPin == null || !GalvorioJavaSide.DragMarker(IndexOf(dragPin, DragTitle), v[0], v[1])) throw new InvalidOperationException("no pin to drag");
         }
 
