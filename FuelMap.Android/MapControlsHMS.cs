@@ -112,7 +112,7 @@ namespace FuelMap.Droid
             else map.MoveCamera(update);
         }
 
-        /// <summary>Centres the map on the location at the zoom, or at the present zoom when it is below 0.</summary>
+        /// <summary>Centres the map on the location at the zoom; below 0, at the present zoom but no farther out than 14, as on the Google map.</summary>
         public void MoveMapTo(Location loc, double zoom)
         {
             if (map == null)
@@ -120,7 +120,7 @@ namespace FuelMap.Droid
                 onReady += () => MoveMapTo(loc, zoom);
                 return;
             }
-            map.MoveCamera(CameraUpdateFactory.NewLatLngZoom(new LatLng(loc.lat, loc.lng), zoom < 0 ? GetZoomLevel() : (float)zoom));
+            map.MoveCamera(CameraUpdateFactory.NewLatLngZoom(new LatLng(loc.lat, loc.lng), zoom < 0 ? Math.Max(GetZoomLevel(), 14) : (float)zoom));
         }
 
         public void SetPadding(Thickness padding)

@@ -15,7 +15,7 @@ namespace FuelMap.Tests
 {
     public class MapTests
     {
-        // Near Brisbane, where the server stand-in has no stations.
+        // Near Brisbane, where the server stand-in has one station (301); the tests that don't start it add their own.
         const double Lat = -27.47, Lng = 153.02;
 
         static Site St(int id, double lat = Lat, double lng = Lng) => new Site { id = id, name = "Test " + id, address = "1 Test St", lat = lat, lng = lng };
@@ -131,20 +131,38 @@ namespace FuelMap.Tests
         }
 
         [Fact]
-        public void MyLocationComesFromTheDeviceAndMovesTheMap()
+        public void TheFirstStartsWelcomeFindsTheUserAndLaterStartsFindThemByThemselves()
         {
-            using (var phone = Ready())
+            // The server's station 301 is 2 km west of the device.
+            Environment.SetEnvironmentVariable("PHONE_LOCATION", "-27.47,153.02");
+            MyLocation.current = null;
+            try
             {
-                Environment.SetEnvironmentVariable("PHONE_LOCATION", "-27.5,153.1");
-                try
+                string dir;
+                using (var phone = new Phone().Start("--server", Server.Url, "--hms"))
                 {
-                    phone.OnMain(() => MyLocation.FindMyLocationAsync(false, false, true));
-                    phone.WaitFor(() => MyLocation.current != null && MyMap.Current.GetVisibleRegion().Center.Longitude == 153.1);
-                    Assert.Equal(-27.5, MyLocation.current.lat);
-                    Assert.Equal(14, MyMap.Current.GetZoomLevel(), 3);
+                    dir = phone.DataDir;
+                    phone.WaitFor(() => phone.Shown().Contains("Welcome to Fuel Map"));
+                    Assert.Null(MyLocation.current);
+                    Assert.Equal("tapped", phone.Run("tap Ok"));
+                    phone.WaitFor(() => Pinned(301), 15000);
+                    Assert.False(Xamarin.Essentials.Preferences.Get("shouldShowWelcome", true));
+                    Assert.Equal((Lat, Lng), (MyLocation.current.lat, MyLocation.current.lng));
+                    var centre = phone.OnMain(() => MyMap.Current.GetVisibleRegion().Center);
+                    Assert.Equal((Lat, Lng, 14f), (Math.Round(centre.Latitude, 4), Math.Round(centre.Longitude, 4), MyMap.Current.GetZoomLevel()));
+                    phone.Run("pin Apex Milton");
+                    Assert.Contains("20 Milton Rd, Milton · 2.0 km away", phone.Shown());
                 }
-                finally { Environment.SetEnvironmentVariable("PHONE_LOCATION", null); }
+                MyLocation.current = null;
+                using (var phone = new Phone(dir).Start())
+                {
+                    phone.WaitFor(() => Pinned(301));
+                    Assert.DoesNotContain("Welcome to Fuel Map", phone.Shown());
+                    Assert.Equal(Lat, MyLocation.current.lat);
+                    Assert.Equal(14, MyMap.Current.GetZoomLevel());
+                }
             }
+            finally { Environment.SetEnvironmentVariable("PHONE_LOCATION", null); }
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System.Linq;
+using FuelMap.Models.Map;
 using FuelMap.Views;
+using FuelMap.Views.Map;
 using Xamarin.Essentials;
 using Xunit;
 
@@ -18,6 +20,17 @@ namespace FuelMap.Tests
                 deviceId = Preferences.Get("Device_Id", "");
                 Assert.StartsWith("A-", deviceId);
                 Assert.Equal("My Car", Logbook.Current.car.name);
+
+                // With no position, the welcome's Ok leaves the map where it is.
+                MyLocation.current = null;
+                phone.WaitFor(() => phone.Shown().Contains("Welcome to Fuel Map"));
+                var zoom = MyMap.Current.GetZoomLevel();
+                phone.Run("tap Ok");
+                phone.WaitFor(() => !phone.Shown().Contains("Welcome to Fuel Map"));
+                Assert.False(Preferences.Get("shouldShowWelcome", true));
+                Assert.Null(phone.OnMain(() => MyLocation.current));
+                Assert.Equal(zoom, MyMap.Current.GetZoomLevel());
+                Assert.Contains("Zoom in to see stations", phone.Shown());
             }
             using (var phone = new Phone(dir).Start())
             {

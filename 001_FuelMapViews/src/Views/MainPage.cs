@@ -2,6 +2,7 @@ using System;
 using FuelMap.Models.Core;
 using FuelMap.Views.Core;
 using FuelMap.Views.Map;
+using FuelMap.Views.Popups;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -64,6 +65,15 @@ namespace FuelMap.Views
             // Made here because its price cells need the fuel types that the Loader has read.
             grdMain.Children.Add(new StationDetails { IsVisible = false });
             grdMain.IsVisible = true;
+            // The stations where the map stands, now that the Loader has read them.
+            MyMap.Current.UpdateMap(true);
+            // The first start's welcome; its Ok starts the location lookup that MyMap's constructor does on later starts.
+            if (Preferences.Get("shouldShowWelcome", true))
+                AddPopup(new QuestionPopup("Welcome to Fuel Map", "Find the cheapest fuel near you.", "Ok", null, null, i =>
+                {
+                    Preferences.Set("shouldShowWelcome", false);
+                    Models.Map.MyLocation.FindMyLocationAsync(false, false, StartupUri == null);
+                }));
         }
 
         public void AddPopup(View popup)
