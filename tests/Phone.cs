@@ -23,8 +23,17 @@ namespace FuelMap.Tests
             DataDir = dataDir ?? Path.Combine(Path.GetTempPath(), "fuelmap-test-" + Guid.NewGuid().ToString("N"));
         }
 
+        // When the phone before this one started.
+        static DateTime lastStart;
+
         public Phone Start(params string[] args)
         {
+            // A Loader asks the server for new stations 5 s after it loads, and here the phones share the app's
+            // statics: a phone with a server waits until the phone before has asked, so that no request of another
+            // phone lands in this one's data.
+            var wait = lastStart.AddSeconds(6) - DateTime.UtcNow;
+            if (Array.IndexOf(args, "--server") >= 0 && wait > TimeSpan.Zero) Thread.Sleep(wait);
+            lastStart = DateTime.UtcNow;
             Environment.SetEnvironmentVariable("PHONE_DATA_DIR", DataDir);
             FreshForms();
             Screen.PrintChanges = false;

@@ -22,7 +22,7 @@ namespace FuelMap.Tests
         {
             var phone = new Phone(dir).Start("--server", Server.Url);
             phone.WaitFor(() => StationDetails.Current?.GetParentView<MainPage>() == MainPage.Current && MyMap.Current.GetVisibleRegion() != null);
-            phone.Run("pan -27.47 153.02 13");
+            phone.Run("pan -27 153.02 13");
             return phone;
         }
 
