@@ -178,7 +178,7 @@ namespace FuelMap.Droid
         {
             StopDragPin();
             dragPin = map.AddMarker(new MarkerOptions().SetPosition(new LatLng(l.lat, l.lng)).SetTitle(DragTitle).Draggable(true));
-            MoveMapTo(l, Math.Max(GetZoomLevel(), 14));
+            MoveMapTo(l, -1);
         }
 
         public void StopDragPin()
