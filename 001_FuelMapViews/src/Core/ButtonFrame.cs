@@ -74,19 +74,28 @@ namespace FuelMap.Views.Core
             }
         });
 
+        // The colour that the frame rests at, kept while a new flash starts before the last has ended.
+        private bool isFlashing;
+        private Color flashRestColor;
+
         /// <summary>
         /// Blends linearly from FlashColor back to the original colour over 200 ms, then restores
         /// the exact original colour. The callback runs after 50 ms, not when the blend ends.
         /// </summary>
         private void FlashAnimation(ButtonFrame btn, Action callback) {
             btn.IsEnabled = false;
-            var originalColor = btn.BackgroundColor;
+            if (!btn.isFlashing) {
+                btn.flashRestColor = btn.BackgroundColor;
+                btn.isFlashing = true;
+            }
+            var originalColor = btn.flashRestColor;
             MyAnimation.Animate(btn, "Flash", (x) => {
                 MyAnimation.ClipTime(x, 0, 1, (z) => {
                     btn.BackgroundColor = Color.FromRgb(MathEx.Lerp(FlashColor.R, originalColor.R, z), MathEx.Lerp(FlashColor.G, originalColor.G, z), MathEx.Lerp(FlashColor.B, originalColor.B, z));
                 });
             }, 0, 1, 200, Easing.Linear, () => {
                 btn.BackgroundColor = originalColor;
+                btn.isFlashing = false;
                 btn.IsEnabled = true;
             });
             TaskEx.DelayRun(50, () => {
