@@ -31,7 +31,15 @@ namespace FuelMap.Views
                 Task.Run(async () =>
                 {
                     await Task.Delay(100); // wait for permission panel
-                    Load(() => MainPage.Current.Loaded());
+                    try
+                    {
+                        await Load(() => MainPage.Current.Loaded());
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Diagnostics.Debug.WriteLine(ex);
+                        MainThread.BeginInvokeOnMainThread(() => MainPage.Current.Loaded());
+                    }
                 }
                 );
             }
