@@ -287,6 +287,7 @@ namespace FuelMap.Views
 						{
 							Device.BeginInvokeOnMainThread(() =>
 							{
+								if (BindingContext != station) return;
 								GrdDownloading.IsVisible = false;
 								GetFuelPrices(station);
 							});
@@ -295,6 +296,7 @@ namespace FuelMap.Views
 						{
 							Device.BeginInvokeOnMainThread(() =>
 							{
+								if (BindingContext != station) return;
 								LblDownloading.Text = "No internet connection.";
 								ActDownloading.IsVisible = ActDownloading.IsRunning = false;
 								GrdDownloading.BackgroundColor = FuelColor.Red;
