@@ -363,14 +363,14 @@ namespace Hmsmapab {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='hmsmapab']/class[@name='maphttpak']/method[@name='a' and count(parameter)=2 and parameter[1][@type='hmsmapab.maphttpac'] and parameter[2][@type='long']]"
-		[Register ("a_", "(Lhmsmapab/maphttpac;J)V", "")]
+		[Register ("a", "(Lhmsmapab/maphttpac;J)V", "")]
 		public unsafe void A_ (global::Hmsmapab.Maphttpac p0, long p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (p1);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("a_.(Lhmsmapab/maphttpac;J)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("a.(Lhmsmapab/maphttpac;J)V", this, __args);
 			} finally {
 			}
 		}
