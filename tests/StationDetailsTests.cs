@@ -68,6 +68,25 @@ namespace FuelMap.Tests
         }
 
         [Fact]
+        public void AStationOpenedBeforeKeepsItsDownloadedPricesOutOfTheOpenStation()
+        {
+            using (var phone = StartLoaded())
+            {
+                var open = TestSite();
+                Open(phone, open, new Price { fuel = 1, price = 1749, time = Today });
+                phone.WaitFor(() => open.updatedPricesTime > Time.UtcNow());
+                // A seed station of the server, at 185.9 there; its download runs after the user has moved on.
+                var before = TestSite(101);
+                phone.OnMain(() => { StationDetails.Current.OpenStation(before); StationDetails.Current.OpenStation(open); return 0; });
+                phone.WaitFor(() => before.updatedPricesTime > 0 && Database.GetPriceWhere(101, 1) != null);
+                phone.Run("wait 300");
+                var shown = phone.Shown();
+                Assert.Contains("174.9", shown);
+                Assert.DoesNotContain("185.9", shown);
+            }
+        }
+
+        [Fact]
         public void NavigateOpensMapsAndPhoneDialsDigitsAfterYes()
         {
             using (var phone = StartLoaded())
