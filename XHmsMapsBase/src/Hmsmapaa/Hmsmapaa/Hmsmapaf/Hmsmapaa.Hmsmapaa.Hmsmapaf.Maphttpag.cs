@@ -302,7 +302,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetAHandler ()
 			{
-		global::System.Func<IntPtr, IntPtr, IntPtr> __this = (jnienv, native__this) => {
+		global::System.Func<IntPtr, IntPtr, IntPtr> __handler = (jnienv, native__this) => {
 			// DoNotTransfer is used because the Java caller owns native__this for the length of
 			// the callback. The null-forgiving operator relies on the runtime resolving a peer for
 			// the object Java is calling on.
@@ -312,7 +312,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 			return JNIEnv.ToLocalJniHandle (__obj.A ());
 		};
 				if (cb_a == null)
-					cb_a = JNINativeWrapper.CreateDelegate (__this);
+					cb_a = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a;
 			}
 #pragma warning restore 0169
@@ -337,14 +337,14 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_maphttpab_Handler ()
 			{
-		global::System.Func<IntPtr, IntPtr, IntPtr, IntPtr> __this = (jnienv, native__this, native_p0) => {
+		global::System.Func<IntPtr, IntPtr, IntPtr, IntPtr> __handler = (jnienv, native__this, native_p0) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpab p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpab> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__obj.A (p0));
 			return __ret;
 		};
 				if (cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_maphttpab_ == null)
-					cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_maphttpab_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_maphttpab_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_maphttpab_;
 			}
 #pragma warning restore 0169
@@ -367,7 +367,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpam_Handler ()
 			{
-		global::System.Func<IntPtr, IntPtr, IntPtr, IntPtr> __this = (jnienv, native__this, native_p0) => {
+		global::System.Func<IntPtr, IntPtr, IntPtr, IntPtr> __handler = (jnienv, native__this, native_p0) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The runtime returns whatever wrapper matches the Java object, which may be an
 			// interface invoker rather than a user class.
@@ -376,7 +376,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 			return __ret;
 		};
 				if (cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpam_ == null)
-					cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpam_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpam_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpam_;
 			}
 #pragma warning restore 0169
@@ -401,12 +401,12 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_IHandler ()
 			{
-		global::System.Func<IntPtr, IntPtr, int, IntPtr> __this = (jnienv, native__this, p0) => {
+		global::System.Func<IntPtr, IntPtr, int, IntPtr> __handler = (jnienv, native__this, p0) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__obj.A (p0));
 		};
 				if (cb_a_I == null)
-					cb_a_I = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_I = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_I;
 			}
 #pragma warning restore 0169
@@ -429,14 +429,14 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_Ljava_net_Socket_Handler ()
 			{
-		global::System.Func<IntPtr, IntPtr, IntPtr, IntPtr> __this = (jnienv, native__this, native_p0) => {
+		global::System.Func<IntPtr, IntPtr, IntPtr, IntPtr> __handler = (jnienv, native__this, native_p0) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Net.Socket p0 = global::Java.Lang.Object.GetObject<global::Java.Net.Socket> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__obj.A (p0));
 			return __ret;
 		};
 				if (cb_a_Ljava_net_Socket_ == null)
-					cb_a_Ljava_net_Socket_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_Ljava_net_Socket_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_Ljava_net_Socket_;
 			}
 #pragma warning restore 0169
@@ -459,7 +459,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_Ljava_net_Socket_Ljava_lang_String_Lhmsmapab_maphttpae_Lhmsmapab_maphttpad_Handler ()
 			{
-		global::System.Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr> __this = (jnienv, native__this, native_p0, native_p1, native_p2, native_p3) => {
+		global::System.Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr> __handler = (jnienv, native__this, native_p0, native_p1, native_p2, native_p3) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpaa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Net.Socket p0 = global::Java.Lang.Object.GetObject<global::Java.Net.Socket> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The Java string is read into a managed string; DoNotTransfer leaves the reference
@@ -471,7 +471,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 			return __ret;
 		};
 				if (cb_a_Ljava_net_Socket_Ljava_lang_String_Lhmsmapab_maphttpae_Lhmsmapab_maphttpad_ == null)
-					cb_a_Ljava_net_Socket_Ljava_lang_String_Lhmsmapab_maphttpae_Lhmsmapab_maphttpad_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_Ljava_net_Socket_Ljava_lang_String_Lhmsmapab_maphttpae_Lhmsmapab_maphttpad_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_Ljava_net_Socket_Ljava_lang_String_Lhmsmapab_maphttpae_Lhmsmapab_maphttpad_;
 			}
 #pragma warning restore 0169
@@ -519,13 +519,13 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_Handler ()
 			{
-		global::System.Action<IntPtr, IntPtr, IntPtr> __this = (jnienv, native__this, native_p0) => {
+		global::System.Action<IntPtr, IntPtr, IntPtr> __handler = (jnienv, native__this, native_p0) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpab __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpab> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0);
 		};
 				if (cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_ == null)
-					cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpag_;
 			}
 #pragma warning restore 0169
@@ -552,13 +552,13 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpai_Handler ()
 			{
-		global::System.Action<IntPtr, IntPtr, IntPtr> __this = (jnienv, native__this, native_p0) => {
+		global::System.Action<IntPtr, IntPtr, IntPtr> __handler = (jnienv, native__this, native_p0) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpab __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpab> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpai p0 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpai> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0);
 		};
 				if (cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpai_ == null)
-					cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpai_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpai_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_Lhmsmapaa_hmsmapaa_hmsmapaf_maphttpai_;
 			}
 #pragma warning restore 0169
@@ -695,12 +695,12 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetAHandler ()
 			{
-		global::System.Action<IntPtr, IntPtr> __this = (jnienv, native__this) => {
+		global::System.Action<IntPtr, IntPtr> __handler = (jnienv, native__this) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A ();
 		};
 				if (cb_a == null)
-					cb_a = JNINativeWrapper.CreateDelegate (__this);
+					cb_a = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a;
 			}
 #pragma warning restore 0169
@@ -720,13 +720,13 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_ZLhmsmapaa_hmsmapaa_hmsmapaf_maphttpan_Handler ()
 			{
-		global::System.Action<IntPtr, IntPtr, bool, IntPtr> __this = (jnienv, native__this, p0, native_p1) => {
+		global::System.Action<IntPtr, IntPtr, bool, IntPtr> __handler = (jnienv, native__this, p0, native_p1) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpan p1 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpan> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0, p1);
 		};
 				if (cb_a_ZLhmsmapaa_hmsmapaa_hmsmapaf_maphttpan_ == null)
-					cb_a_ZLhmsmapaa_hmsmapaa_hmsmapaf_maphttpan_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_ZLhmsmapaa_hmsmapaa_hmsmapaf_maphttpan_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_ZLhmsmapaa_hmsmapaa_hmsmapaf_maphttpan_;
 			}
 #pragma warning restore 0169
@@ -749,13 +749,13 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_ZILhmsmapab_maphttpae_IHandler ()
 			{
-		global::System.Action<IntPtr, IntPtr, bool, int, IntPtr, int> __this = (jnienv, native__this, p0, p1, native_p2, p3) => {
+		global::System.Action<IntPtr, IntPtr, bool, int, IntPtr, int> __handler = (jnienv, native__this, p0, p1, native_p2, p3) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapab.IMaphttpae p2 = global::Java.Lang.Object.GetObject<global::Hmsmapab.IMaphttpae> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0, p1, p2, p3);
 		};
 				if (cb_a_ZILhmsmapab_maphttpae_I == null)
-					cb_a_ZILhmsmapab_maphttpae_I = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_ZILhmsmapab_maphttpae_I = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_ZILhmsmapab_maphttpae_I;
 			}
 #pragma warning restore 0169
@@ -780,12 +780,12 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_ZIIHandler ()
 			{
-		global::System.Action<IntPtr, IntPtr, bool, int, int> __this = (jnienv, native__this, p0, p1, p2) => {
+		global::System.Action<IntPtr, IntPtr, bool, int, int> __handler = (jnienv, native__this, p0, p1, p2) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0, p1, p2);
 		};
 				if (cb_a_ZII == null)
-					cb_a_ZII = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_ZII = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_ZII;
 			}
 #pragma warning restore 0169
@@ -809,7 +809,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_ZIILjava_util_List_Handler ()
 			{
-		global::System.Action<IntPtr, IntPtr, bool, int, int, IntPtr> __this = (jnienv, native__this, p0, p1, p2, native_p3) => {
+		global::System.Action<IntPtr, IntPtr, bool, int, int, IntPtr> __handler = (jnienv, native__this, p0, p1, p2, native_p3) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A Java null list arrives as null, which is why the parameter is nullable.
 			// DoNotTransfer is used because the reference still belongs to the Java caller.
@@ -817,7 +817,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 			__obj.A (p0, p1, p2, p3);
 		};
 				if (cb_a_ZIILjava_util_List_ == null)
-					cb_a_ZIILjava_util_List_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_ZIILjava_util_List_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_ZIILjava_util_List_;
 			}
 #pragma warning restore 0169
@@ -846,13 +846,13 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_Handler ()
 			{
-		global::System.Action<IntPtr, IntPtr, int, IntPtr> __this = (jnienv, native__this, p0, native_p1) => {
+		global::System.Action<IntPtr, IntPtr, int, IntPtr> __handler = (jnienv, native__this, p0, native_p1) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpab p1 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpab> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0, p1);
 		};
 				if (cb_a_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_ == null)
-					cb_a_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_;
 			}
 #pragma warning restore 0169
@@ -875,14 +875,14 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_Lhmsmapab_maphttpaf_Handler ()
 			{
-		global::System.Action<IntPtr, IntPtr, int, IntPtr, IntPtr> __this = (jnienv, native__this, p0, native_p1, native_p2) => {
+		global::System.Action<IntPtr, IntPtr, int, IntPtr, IntPtr> __handler = (jnienv, native__this, p0, native_p1, native_p2) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpab p1 = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpab> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapab.Maphttpaf p2 = global::Java.Lang.Object.GetObject<global::Hmsmapab.Maphttpaf> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0, p1, p2);
 		};
 				if (cb_a_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_Lhmsmapab_maphttpaf_ == null)
-					cb_a_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_Lhmsmapab_maphttpaf_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_Lhmsmapab_maphttpaf_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_ILhmsmapaa_hmsmapaa_hmsmapaf_maphttpab_Lhmsmapab_maphttpaf_;
 			}
 #pragma warning restore 0169
@@ -906,12 +906,12 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_IIIZHandler ()
 			{
-		global::System.Action<IntPtr, IntPtr, int, int, int, bool> __this = (jnienv, native__this, p0, p1, p2, p3) => {
+		global::System.Action<IntPtr, IntPtr, int, int, int, bool> __handler = (jnienv, native__this, p0, p1, p2, p3) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0, p1, p2, p3);
 		};
 				if (cb_a_IIIZ == null)
-					cb_a_IIIZ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_IIIZ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_IIIZ;
 			}
 #pragma warning restore 0169
@@ -936,13 +936,13 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_IILjava_util_List_Handler ()
 			{
-		global::System.Action<IntPtr, IntPtr, int, int, IntPtr> __this = (jnienv, native__this, p0, p1, native_p2) => {
+		global::System.Action<IntPtr, IntPtr, int, int, IntPtr> __handler = (jnienv, native__this, p0, p1, native_p2) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.Generic.IList<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpac>? p2 = global::Android.Runtime.JavaList<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpac>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 			__obj.A (p0, p1, p2);
 		};
 				if (cb_a_IILjava_util_List_ == null)
-					cb_a_IILjava_util_List_ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_IILjava_util_List_ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_IILjava_util_List_;
 			}
 #pragma warning restore 0169
@@ -973,7 +973,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 		// Parameter order follows the descriptor
 		// (ILjava/lang/String;Lhmsmapab/maphttpaf;Ljava/lang/String;IJ)V: int, String, maphttpaf,
 		// String, int, long. The strings become managed strings before the override runs.
-		global::System.Action<IntPtr, IntPtr, int, IntPtr, IntPtr, IntPtr, int, long> __this = (jnienv, native__this, p0, native_p1, native_p2, native_p3, p4, p5) => {
+		global::System.Action<IntPtr, IntPtr, int, IntPtr, IntPtr, IntPtr, int, long> __handler = (jnienv, native__this, p0, native_p1, native_p2, native_p3, p4, p5) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			global::Hmsmapab.Maphttpaf p2 = global::Java.Lang.Object.GetObject<global::Hmsmapab.Maphttpaf> (native_p2, JniHandleOwnership.DoNotTransfer)!;
@@ -981,7 +981,7 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 			__obj.A (p0, p1, p2, p3, p4, p5);
 		};
 				if (cb_a_ILjava_lang_String_Lhmsmapab_maphttpaf_Ljava_lang_String_IJ == null)
-					cb_a_ILjava_lang_String_Lhmsmapab_maphttpaf_Ljava_lang_String_IJ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_ILjava_lang_String_Lhmsmapab_maphttpaf_Ljava_lang_String_IJ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_ILjava_lang_String_Lhmsmapab_maphttpaf_Ljava_lang_String_IJ;
 			}
 #pragma warning restore 0169
@@ -1014,12 +1014,12 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetA_IJHandler ()
 			{
-		global::System.Action<IntPtr, IntPtr, int, long> __this = (jnienv, native__this, p0, p1) => {
+		global::System.Action<IntPtr, IntPtr, int, long> __handler = (jnienv, native__this, p0, p1) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__obj.A (p0, p1);
 		};
 				if (cb_a_IJ == null)
-					cb_a_IJ = JNINativeWrapper.CreateDelegate (__this);
+					cb_a_IJ = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_a_IJ;
 			}
 #pragma warning restore 0169
@@ -1042,12 +1042,12 @@ namespace Hmsmapaa.Hmsmapaa.Hmsmapaf {
 #pragma warning disable 0169
 			static Delegate GetGHandler ()
 			{
-		global::System.Action<IntPtr, IntPtr> __this = (jnienv, native__this) => {
+		global::System.Action<IntPtr, IntPtr> __handler = (jnienv, native__this) => {
 			global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad __obj = global::Java.Lang.Object.GetObject<global::Hmsmapaa.Hmsmapaa.Hmsmapaf.Maphttpag.Maphttpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__obj.G ();
 		};
 				if (cb_g == null)
-					cb_g = JNINativeWrapper.CreateDelegate (__this);
+					cb_g = JNINativeWrapper.CreateDelegate (__handler);
 				return cb_g;
 			}
 #pragma warning restore 0169
