@@ -418,7 +418,7 @@ namespace FuelMap.Views
 					"removed.", "", "Tell us here", false, 100, null, new Action<int, string>(async (b, t) =>
 			{
 				// Only the second button (index 1) with non-empty text sends the report.
-				if (b == 1 && t.Trim().Length > 0)
+				if (b == (int)PopupResult.Ok && t.Trim().Length > 0)
 				{
 					if (BindingContext is Site s)
 					{

@@ -9,8 +9,8 @@ namespace FuelMap.Views.Core
     /// A Frame that acts as a button, raising both Clicked and Command on a tap.
     /// </summary>
     public class ButtonFrame : Frame {
-		public static readonly BindableProperty CommandProperty = BindableProperty.Create(propertyName: "Command", returnType: typeof(ICommand), declaringType: typeof(ButtonFrame)) as BindableProperty;
-		public static readonly BindableProperty ClickedProperty = BindableProperty.Create(propertyName: "Clicked", returnType: typeof(EventHandler), declaringType: typeof(ButtonFrame)) as BindableProperty;
+		public static readonly BindableProperty CommandProperty = BindableProperty.Create(propertyName: "Command", returnType: typeof(ICommand), declaringType: typeof(ButtonFrame));
+		public static readonly BindableProperty ClickedProperty = BindableProperty.Create(propertyName: "Clicked", returnType: typeof(EventHandler), declaringType: typeof(ButtonFrame));
 
         
         public ButtonFrame() {
@@ -75,8 +75,8 @@ namespace FuelMap.Views.Core
         });
 
         // The colour that the frame rests at, kept while a new flash starts before the last has ended.
-        private bool isFlashing;
         private Color flashRestColor;
+        private bool isFlashing;
 
         /// <summary>
         /// Blends linearly from FlashColor back to the original colour over 200 ms, then restores

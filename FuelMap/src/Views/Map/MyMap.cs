@@ -186,8 +186,6 @@ namespace FuelMap.Views.Map {
         }
 
         public void SetZoomInButtonsMargin () {
-            var zoomInBtn = grdZoomIn;
-
             // The left margin clears the station list or the details panel, both using the list
             // width; the right margin clears the logbook.
             double x = ((StationList.Current?.isOpen ?? false) || (StationDetails.Current?.isOpen ?? false)) ? (StationList.Current?.Width ?? 0) + 30 : 30;
@@ -195,7 +193,7 @@ namespace FuelMap.Views.Map {
             double y = 100 + safeZone.Top;
             double z = (Logbook.Current?.isOpen ?? false) ? (Logbook.Current?.Width ?? 0) + 30 : 30;
 
-            zoomInBtn.Margin = new Thickness(x, y, z, 0);
+            grdZoomIn.Margin = new Thickness(x, y, z, 0);
 
             var w = MainPage.Current.Width - grdZoomIn.Margin.Left - grdZoomIn.Margin.Right;
             // Shrinks the button when less than 200 of width remains between the margins. Width
