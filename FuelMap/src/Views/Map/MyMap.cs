@@ -29,14 +29,14 @@ namespace FuelMap.Views.Map {
         public int currentlySelectedPinId;
 
         public bool isDraggingPin;
-        public ButtonFrame grdZoomIn;
+        public ButtonFrame btnZoomIn;
     	MyMapGMS googleMap;
         MyMapHMS galvorioMap;
         Action<Location> dragPinCallback;
         ConfirmButtons dragButtons = new ConfirmButtons();
 
 
-        int delayedSaveState = 0;
+        int delayedRefreshState = 0;
         bool firstRefresh = true;
         float lastZoom;
     	Position lastCenter = new Position(0,0);
@@ -62,20 +62,20 @@ namespace FuelMap.Views.Map {
         }
         
         public void SetLayerStyle(int v) {
-            googleMap?.IMapCon.SetLayerStyle(v);
-            galvorioMap?.IMapCon.SetLayerStyle(v);
+            googleMap?.MapControls.SetLayerStyle(v);
+            galvorioMap?.MapControls.SetLayerStyle(v);
         }
 
 
-        public void SetZoomView(ButtonFrame grdZoomIn) {
-            this.grdZoomIn = grdZoomIn;
+        public void SetZoomView(ButtonFrame btnZoomIn) {
+            this.btnZoomIn = btnZoomIn;
         }
 
         public void ShowUserLocation(Location loc) {
             // On UWP the controller draws the user marker; elsewhere the Forms IsShowingUser
             // property does, and only for the Google map.
             if (Device.RuntimePlatform == Device.UWP) {
-                googleMap?.IMapCon.ShowUserLocationAsync(loc);
+                googleMap?.MapControls.ShowUserLocationAsync(loc);
             }
             else {
                 if (googleMap != null) googleMap.IsShowingUser = true;
@@ -88,8 +88,8 @@ namespace FuelMap.Views.Map {
         }
 
         public void DeselectPin(object v) {
-            googleMap?.IMapCon.DeselectPin(v);
-            galvorioMap?.IMapCon.DeselectPin(v);
+            googleMap?.MapControls.DeselectPin(v);
+            galvorioMap?.MapControls.DeselectPin(v);
         }
         public void StartDragPin(Location newLoc, Location origLoc, Action<Location> callback) {
             isDraggingPin = true;
@@ -100,9 +100,9 @@ namespace FuelMap.Views.Map {
             MainPage.Current.AddView(dragButtons);
 
             
-            delayedSaveState = 0;
-            googleMap?.IMapCon.StartDragPin(newLoc);
-            galvorioMap?.IMapCon.StartDragPin(newLoc);
+            delayedRefreshState = 0;
+            googleMap?.MapControls.StartDragPin(newLoc);
+            galvorioMap?.MapControls.StartDragPin(newLoc);
             dragPinCallback = callback;
         }
 
@@ -111,24 +111,24 @@ namespace FuelMap.Views.Map {
 
             MainPage.Current.RemoveView(dragButtons);
            
-            googleMap?.IMapCon.StopDragPin();
-            galvorioMap?.IMapCon.StopDragPin();
+            googleMap?.MapControls.StopDragPin();
+            galvorioMap?.MapControls.StopDragPin();
 
-            delayedSaveState = 0;
+            delayedRefreshState = 0;
             isDraggingPin = false;
             if (invoke)  dragPinCallback?.Invoke(null);
         }
 
         public void ZoomIn(bool animate = true) {
-            googleMap?.IMapCon.ZoomIn(animate);
-            galvorioMap?.IMapCon.ZoomIn(animate);
+            googleMap?.MapControls.ZoomIn(animate);
+            galvorioMap?.MapControls.ZoomIn(animate);
         }
 
         public void SaveDragPin() {
             Location loc;
             // The location is read before CancelDragPin stops the drag on the controller.
-            if (googleMap != null) loc = googleMap?.IMapCon.GetDragPinLocation();
-            else loc = galvorioMap?.IMapCon.GetDragPinLocation();
+            if (googleMap != null) loc = googleMap?.MapControls.GetDragPinLocation();
+            else loc = galvorioMap?.MapControls.GetDragPinLocation();
             
             // false keeps CancelDragPin from invoking the callback with null, so the callback
             // fires once with the location.
@@ -137,17 +137,17 @@ namespace FuelMap.Views.Map {
         }
 
         public Location GetDragPinLocation() {
-            if (googleMap != null) return googleMap.IMapCon.GetDragPinLocation();
-            return galvorioMap.IMapCon.GetDragPinLocation();
+            if (googleMap != null) return googleMap.MapControls.GetDragPinLocation();
+            return galvorioMap.MapControls.GetDragPinLocation();
         }
 
         public float GetZoomLevel() {
-            if (googleMap != null) return googleMap.IMapCon.GetZoomLevel();
-            return galvorioMap.IMapCon.GetZoomLevel();
+            if (googleMap != null) return googleMap.MapControls.GetZoomLevel();
+            return galvorioMap.MapControls.GetZoomLevel();
         }
         public void MoveMapTo(Location loc) {
-            googleMap?.IMapCon.MoveMapTo(loc);
-            galvorioMap?.IMapCon.MoveMapTo(loc, -1);
+            googleMap?.MapControls.MoveMapTo(loc);
+            galvorioMap?.MapControls.MoveMapTo(loc, -1);
         }
 
         public void SetPadding(Thickness padding) {
@@ -160,8 +160,8 @@ namespace FuelMap.Views.Map {
 
             if (Height - 100 > padding.VerticalThickness) {
                 var safeZone = Display.GetSafeZone(false);
-                googleMap?.IMapCon.SetPadding(new Thickness(padding.Left, padding.Top + safeZone.Top, padding.Right, padding.Bottom + safeZone.Bottom));
-                galvorioMap?.IMapCon.SetPadding(new Thickness(padding.Left, padding.Top + safeZone.Top, padding.Right, padding.Bottom + safeZone.Bottom));
+                googleMap?.MapControls.SetPadding(new Thickness(padding.Left, padding.Top + safeZone.Top, padding.Right, padding.Bottom + safeZone.Bottom));
+                galvorioMap?.MapControls.SetPadding(new Thickness(padding.Left, padding.Top + safeZone.Top, padding.Right, padding.Bottom + safeZone.Bottom));
             }
         }
 
@@ -193,15 +193,15 @@ namespace FuelMap.Views.Map {
             double y = 100 + safeZone.Top;
             double z = (Logbook.Current?.isOpen ?? false) ? (Logbook.Current?.Width ?? 0) + 30 : 30;
 
-            grdZoomIn.Margin = new Thickness(x, y, z, 0);
+            btnZoomIn.Margin = new Thickness(x, y, z, 0);
 
-            var w = MainPage.Current.Width - grdZoomIn.Margin.Left - grdZoomIn.Margin.Right;
+            var w = MainPage.Current.Width - btnZoomIn.Margin.Left - btnZoomIn.Margin.Right;
             // Shrinks the button when less than 200 of width remains between the margins. Width
             // 150 gives scale 0.75, which already hides it, because visibility needs a scale above
             // 0.75.
-            grdZoomIn.Scale = Math.Min(1, w / 200d);
+            btnZoomIn.Scale = Math.Min(1, w / 200d);
 
-            grdZoomIn.IsVisible = (GetZoomLevel() <= SafeMinZoomLevel && grdZoomIn.Scale > 0.75 && !isDraggingPin && StationEditor.Current == null);
+            btnZoomIn.IsVisible = (GetZoomLevel() <= SafeMinZoomLevel && btnZoomIn.Scale > 0.75 && !isDraggingPin && StationEditor.Current == null);
         }
 
 
@@ -225,11 +225,11 @@ namespace FuelMap.Views.Map {
             // On Android the controller creates the native marker and it is stored in pin.pin. On
             // other platforms pin.pin is handed to the controller as it is.
             if (Device.RuntimePlatform == Device.Android) {
-                if (googleMap != null) pin.pin = googleMap.IMapCon.AddMapPin(pin);
-                else pin.pin = galvorioMap?.IMapCon.AddMapPin(pin);
+                if (googleMap != null) pin.pin = googleMap.MapControls.AddMapPin(pin);
+                else pin.pin = galvorioMap?.MapControls.AddMapPin(pin);
 
             }
-            else googleMap?.IMapCon.AddMapPin(pin.pin);
+            else googleMap?.MapControls.AddMapPin(pin.pin);
         }
         public void AddMapPinsFromList(List<Site> list) {
             // Runs backwards because RemoveMapPin removes entries from currentPins.
@@ -273,8 +273,8 @@ namespace FuelMap.Views.Map {
             if (pin != null) {
                 pin.Bounce(false);
 
-                googleMap?.IMapCon.RemoveMapPin(pin.pin);
-                galvorioMap?.IMapCon.RemoveMapPin(pin.pin);
+                googleMap?.MapControls.RemoveMapPin(pin.pin);
+                galvorioMap?.MapControls.RemoveMapPin(pin.pin);
 
 
                 // Android markers are dropped so that a reused pin gets a new one from AddMapPin.
@@ -307,8 +307,8 @@ namespace FuelMap.Views.Map {
         /// </summary>
         public void RemoveAllMapPins() {
             try {
-                googleMap?.IMapCon.RemoveAllMapPins();
-                galvorioMap?.IMapCon.RemoveAllMapPins();
+                googleMap?.MapControls.RemoveAllMapPins();
+                galvorioMap?.MapControls.RemoveAllMapPins();
             }catch(Exception) { }
 
             if (currentPins != null && currentPins.Count > 0) {
@@ -367,7 +367,7 @@ namespace FuelMap.Views.Map {
 
         public MapSpan GetVisibleRegion() {
             if (googleMap != null) return googleMap.VisibleRegion;
-            return galvorioMap.IMapCon.GetVisibleMapSpan();
+            return galvorioMap.MapControls.GetVisibleMapSpan();
         }
 
         public void MapMoved() {
@@ -377,7 +377,7 @@ namespace FuelMap.Views.Map {
                 // together with lastZoom.
                 if (lastCenter.Latitude == 0) {
                     if (googleMap != null) lastCenter = googleMap.VisibleRegion.Center;
-                    else lastCenter = galvorioMap.IMapCon.GetVisibleMapSpan().Center;
+                    else lastCenter = galvorioMap.MapControls.GetVisibleMapSpan().Center;
                     
                     lastZoom = GetZoomLevel();
                 }
@@ -392,7 +392,7 @@ namespace FuelMap.Views.Map {
                     OutOfZoomLevel();
                 }
                 else {
-                    StartDelayedLocationSave();
+                    StartDelayedRefresh();
                 }
             }
         }
@@ -404,34 +404,34 @@ namespace FuelMap.Views.Map {
         /// wait with no further move. StartDragPin and CancelDragPin reset the state to 0, so a
         /// timer already pending then does nothing.
         /// </summary>
-        void StartDelayedLocationSave() {
-            if (delayedSaveState == 0) {
-                delayedSaveState = 1;
+        void StartDelayedRefresh() {
+            if (delayedRefreshState == 0) {
+                delayedRefreshState = 1;
                 TaskEx.DelayRun(10 * 30, () => {
-                    if (delayedSaveState == 1) {
-                        delayedSaveState = 0;
+                    if (delayedRefreshState == 1) {
+                        delayedRefreshState = 0;
                         if (GetZoomLevel() > SafeMinZoomLevel) {
-                            grdZoomIn.IsVisible = false;
+                            btnZoomIn.IsVisible = false;
                             UpdateMap(false);
                         }
                         else {
                             OutOfZoomLevel();
                         }
                     }
-                    else if (delayedSaveState == 2) {
-                        delayedSaveState = 0;
-                        StartDelayedLocationSave();
+                    else if (delayedRefreshState == 2) {
+                        delayedRefreshState = 0;
+                        StartDelayedRefresh();
                     }
                 });
             }
             else {
-                delayedSaveState = 2;
+                delayedRefreshState = 2;
             }
         }
         
         void OutOfZoomLevel() {
             if (!isDraggingPin && StationEditor.Current == null) {
-                if (grdZoomIn != null) grdZoomIn.IsVisible = true;
+                if (btnZoomIn != null) btnZoomIn.IsVisible = true;
                 RemoveAllMapPins();
                 StationList.Current?.ClearList();
                 // A zoom of 1 makes the zoom-change test in UpdateMap pass on the next load,
@@ -454,7 +454,7 @@ namespace FuelMap.Views.Map {
                         Math.Abs(lastCenter.Longitude - range.Center.Longitude) > range.LongitudeDegrees * 0.25 ||
                         Math.Abs(lastZoom - GetZoomLevel()) > 0.75) {
 
-                        grdZoomIn.IsVisible = false;
+                        btnZoomIn.IsVisible = false;
                         lastZoom = GetZoomLevel();
                         lastCenter = range.Center;
 

@@ -7,7 +7,7 @@ using FuelMap.Models;
 namespace FuelMap.Views.Map {
     public class MyMapGMS : Xamarin.Forms.Maps.Map {
         public static MyMapGMS Current;
-        public readonly IMapControls IMapCon;
+        public readonly IMapControls MapControls;
 
         /// <summary>
         /// Starts with a 3000 km radius around this point until the first move.
@@ -15,14 +15,14 @@ namespace FuelMap.Views.Map {
         public MyMapGMS() : base(MapSpan.FromCenterAndRadius(new Position(-25.2744, 133.7751), Distance.FromKilometers(3000))) {
         
             Current = this;
-            IMapCon = DependencyService.Get<IMapControls>();
+            MapControls = DependencyService.Get<IMapControls>();
             PropertyChanged += CustomMap_PropertyChanged;
-            IMapCon.LoadPinImages(() => { });
+            MapControls.LoadPinImages(() => { });
 
         }
 
         public float GetZoomLevel() {
-            return IMapCon.GetZoomLevel();
+            return MapControls.GetZoomLevel();
         }
 
         /// <summary>

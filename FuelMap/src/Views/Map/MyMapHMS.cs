@@ -6,13 +6,13 @@ using FuelMap.Models;
 namespace FuelMap.Views.Map {
     public class MyMapHMS : Grid {
         public static MyMapHMS Current;
-        public readonly IMapControls IMapCon;
+        public readonly IMapControls MapControls;
 
         public MyMapHMS() {
             Current = this;
-            IMapCon = DependencyService.Get<IMapControls>();
+            MapControls = DependencyService.Get<IMapControls>();
             
-            IMapCon.LoadPinImages(() => { });
+            MapControls.LoadPinImages(() => { });
 
         }
         /// <summary>
@@ -20,7 +20,7 @@ namespace FuelMap.Views.Map {
         /// KMToZoom.
         /// </summary>
         public void MoveToRegion(MapSpan mapSpan) {
-            IMapCon.MoveMapTo(new Location(mapSpan.Center.Latitude, mapSpan.Center.Longitude), KMToZoom(mapSpan.Radius.Kilometers));
+            MapControls.MoveMapTo(new Location(mapSpan.Center.Latitude, mapSpan.Center.Longitude), KMToZoom(mapSpan.Radius.Kilometers));
         }
 
         /// <summary>
