@@ -113,23 +113,23 @@ namespace FuelMap.Views
 					// Columns of flag icons that fit in one row: each slot is iconSize plus 7
 					// spacing (47), and 30 covers the 15 left and right margins of GrdFlags. At
 					// Width 430 that gives (400 / 47) = 8 icons per row.
-					int tileH = (int)((Width - 30) / size);
+					int iconsPerRow = (int)((Width - 30) / size);
 					foreach (View flag in GrdFlags.Children)
 					{
 						if (flag.IsVisible)
 						{
 							// Only visible flags take a slot, so hidden flags leave no gaps; n
 							// counts placed icons and picks the row, n_x picks the column and
-							// wraps to 0 after tileH - 1.
-							AbsoluteLayout.SetLayoutBounds(flag, new Rectangle(n_x * size, ((n / tileH) * size), iconSize, iconSize));
+							// wraps to 0 after iconsPerRow - 1.
+							AbsoluteLayout.SetLayoutBounds(flag, new Rectangle(n_x * size, ((n / iconsPerRow) * size), iconSize, iconSize));
 							n++;
-							n_x = n_x == tileH - 1 ? 0 : n_x + 1;
+							n_x = n_x == iconsPerRow - 1 ? 0 : n_x + 1;
 						}
 					}
 					// Row 6 is resized to fit the wrapped icons: rows used times 47, plus 10 and
 					// 11 of padding. With 9 visible icons and 8 per row that is 2 * 47 + 21 = 115;
 					// with no flags the row collapses to 0.
-					GrdDetails.RowDefinitions[6].Height = s.hasFlags ? ((Math.Ceiling(n / (float)tileH) * size) + 10 + 11) : 0;
+					GrdDetails.RowDefinitions[6].Height = s.hasFlags ? ((Math.Ceiling(n / (float)iconsPerRow) * size) + 10 + 11) : 0;
 				}
 			}
 		}

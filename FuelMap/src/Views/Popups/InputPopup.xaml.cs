@@ -30,7 +30,7 @@ namespace FuelMap.Views.Popups
             LblCaption.Text = caption;
             EntInput.Placeholder = placeholder;
 
-            void BoxViewRecolor()
+            void SetDefaultText()
             {
                 EntInput.Text = defaultText;
             }
@@ -39,7 +39,7 @@ namespace FuelMap.Views.Popups
 
             if (Device.RuntimePlatform == Device.UWP)
             {
-                TaskEx.DelayRun(100, BoxViewRecolor);
+                TaskEx.DelayRun(100, SetDefaultText);
             }
 
             if (!string.IsNullOrWhiteSpace(thirdButton))
