@@ -34,6 +34,14 @@ namespace FuelMap.Tests
                 phone.WaitFor(() => frameClicks == 1 && commands == 1 && frame.BackgroundColor == Color.White && frame.IsEnabled);
                 Assert.Equal("tapped", phone.Run("tap Frame"));
                 phone.WaitFor(() => frameClicks == 2 && commands == 2);
+                // Taps that come while the flash before still runs leave the frame at its own colour in the end.
+                phone.WaitFor(() => frame.BackgroundColor == Color.White && frame.IsEnabled);
+                for (int i = 0; i < 3; i++)
+                {
+                    Assert.Equal("tapped", phone.Run("tap Frame"));
+                    System.Threading.Thread.Sleep(150);
+                }
+                phone.WaitFor(() => frameClicks == 5 && frame.BackgroundColor == Color.White);
 
                 Assert.Equal("tapped", phone.Run("tap Grid"));
                 Assert.Equal("disabled", phone.Run("tap Grid"));

@@ -76,7 +76,6 @@ namespace FuelMap.Views.Core
 
         // The colour that the frame rests at, kept while a new flash starts before the last has ended.
         private Color flashRestColor;
-        private bool isFlashing;
 
         /// <summary>
         /// Blends linearly from FlashColor back to the original colour over 200 ms, then restores
@@ -84,10 +83,7 @@ namespace FuelMap.Views.Core
         /// </summary>
         private void FlashAnimation(ButtonFrame btn, Action callback) {
             btn.IsEnabled = false;
-            if (!btn.isFlashing) {
-                btn.flashRestColor = btn.BackgroundColor;
-                btn.isFlashing = true;
-            }
+            if (!btn.AnimationIsRunning("Flash")) btn.flashRestColor = btn.BackgroundColor;
             var originalColor = btn.flashRestColor;
             MyAnimation.Animate(btn, "Flash", (x) => {
                 MyAnimation.ClipTime(x, 0, 1, (z) => {
@@ -95,7 +91,6 @@ namespace FuelMap.Views.Core
                 });
             }, 0, 1, 200, Easing.Linear, () => {
                 btn.BackgroundColor = originalColor;
-                btn.isFlashing = false;
                 btn.IsEnabled = true;
             });
             TaskEx.DelayRun(50, () => {
