@@ -26,7 +26,7 @@ namespace FuelMap.Views
             Margin = new Thickness(0, 130 + Display.GetSafeZone(false).Top, 0, 0);
             BackgroundColor = FuelColor.LightGrey;
             Content = new ScrollView { Content = new StackLayout { Spacing = 0, Children = { lblCar, stkHistory } } };
-            SizeChanged += (s, e) => { if (isOpen) UpdateMap(); };
+            SizeChanged += (s, e) => { if (isOpen) StationList.Current.UpdateMap(); };
         }
 
         /// <summary>Shows the car's logbook; open slides it in.</summary>
@@ -51,14 +51,7 @@ namespace FuelMap.Views
         public void Open(bool open)
         {
             isOpen = IsVisible = open;
-            UpdateMap();
-        }
-
-        /// <summary>The map keeps its middle and its zoom-in button clear of the panel.</summary>
-        void UpdateMap()
-        {
-            MyMap.Current?.SetPadding(new Thickness(StationList.Current.isOpen ? StationList.Current.Width : 0, 0, 0, 0));
-            MyMap.Current?.SetZoomInButtonsMargin();
+            StationList.Current.UpdateMap();
         }
     }
 }

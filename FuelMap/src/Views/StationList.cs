@@ -42,8 +42,8 @@ namespace FuelMap.Views
             UpdateMap();
         }
 
-        /// <summary>The map keeps its middle and its zoom-in button clear of the panel.</summary>
-        void UpdateMap()
+        /// <summary>The map keeps its middle and its zoom-in button clear of this panel and of the logbook.</summary>
+        public void UpdateMap()
         {
             MyMap.Current?.SetPadding(new Thickness(isOpen ? Width : 0, 0, 0, 0));
             MyMap.Current?.SetZoomInButtonsMargin();
