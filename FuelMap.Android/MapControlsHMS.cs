@@ -48,7 +48,7 @@ namespace FuelMap.Droid
             Screen.AddCommand("pan", Pan);
             Screen.AddCommand("pin", TapPin);
             Screen.AddCommand("drag", Drag);
-            Screen.AddTexts(e => e is MyMapHMS ? markers.Select(m => "{" + m.custom.site.name + " " + m.custom.price + (m.custom.bouncing ? " *" : "") + "}") : null);
+            Screen.AddTexts(e => e is MyMapHMS ? markers.Select(m => "{" + m.custom.label + "}") : null);
         }
 
         public void OnMapReady(GalvorioMap map)

@@ -14,6 +14,8 @@ namespace FuelMap.Models.Map
         // The selected fuel's price as the marker shows it, "-" when the station has none.
         public string price { get; private set; }
         public bool bouncing { get; private set; }
+        // What the marker shows: the station, its price and, while it bounces, a star.
+        public string label => site.name + " " + price + (bouncing ? " *" : "");
 
         public event EventHandler Changed;
 
