@@ -131,7 +131,7 @@ namespace FuelMap.Droid
         {
             var custom = (CustomMapPin)marker.BindingContext;
             marker.Position = new Position(custom.site.lat, custom.site.lng);
-            marker.Label = custom.site.name + " " + custom.price + (custom.bouncing ? " *" : "");
+            marker.Label = custom.label;
         }
 
         public void RemoveMapPin(object pin)
@@ -148,7 +148,6 @@ namespace FuelMap.Droid
 
         public void DeselectPin(object annoView)
         {
-            if (annoView is Pin marker && marker.BindingContext is CustomMapPin) Draw(marker);
         }
 
         /// <summary>A pin for the new position in the middle of the map, which it keeps as the map moves.</summary>
