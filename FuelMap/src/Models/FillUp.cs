@@ -33,7 +33,7 @@ namespace FuelMap.Models
         double distance => previous == null ? 0 : odometer - previous.odometer;
 
         public Color getBackgroundColor => Color.White;
-        public string getIconSource => (FuelBrand.GetBrandFromID(brand)?.image ?? "brand_independent") + ".png";
+        public string getIconSource => FuelBrand.GetImageFromID(brand) + ".png";
         public string getFuelType => FuelType.GetTypeFromID(fuel)?.name ?? "";
         public string getLitres => litres.ToString("0.00", Kore.cultureInfo) + " L";
         public bool getIsPartial => partial;

@@ -29,5 +29,11 @@ namespace FuelMap.Models
         {
             return brands.FirstOrDefault(b => b.id == id);
         }
+
+        /// <summary>The prefix of the brand's logo images; an unknown brand shows the independent one.</summary>
+        public static string GetImageFromID(int id)
+        {
+            return GetBrandFromID(id)?.image ?? "brand_independent";
+        }
     }
 }

@@ -32,7 +32,7 @@ namespace FuelMap.Models
 
         public bool HasNoPhone => string.IsNullOrWhiteSpace(phone);
 
-        public string getIconSourceLarge => (FuelBrand.GetBrandFromID(brand)?.image ?? "brand_independent") + "_large.png";
+        public string getIconSourceLarge => FuelBrand.GetImageFromID(brand) + "_large.png";
 
         /// <summary>The distance from the user's last known position, if there is one.</summary>
         public string getDistance

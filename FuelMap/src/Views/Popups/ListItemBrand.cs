@@ -25,6 +25,6 @@ namespace FuelMap.Views.Popups
 
         public double SelectedOpacity => selected ? 1 : 0.3;
 
-        public string ImageSrc => (FuelBrand.GetBrandFromID(brandId)?.image ?? "brand_independent") + ".png";
+        public string ImageSrc => FuelBrand.GetImageFromID(brandId) + ".png";
     }
 }
