@@ -24,20 +24,6 @@ namespace Com.Galvorio.Hms.Maps {
 
 		internal CameraUpdateFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.hms.maps']/class[@name='CameraUpdateFactory']/method[@name='newLatLng' and count(parameter)=1 and parameter[1][@type='com.galvorio.hms.maps.model.LatLng']]"
-		[Register ("newLatLng", "(Lcom/galvorio/hms/maps/model/LatLng;)Lcom/galvorio/hms/maps/CameraUpdate;", "")]
-		public static unsafe global::Com.Galvorio.Hms.Maps.CameraUpdate NewLatLng (global::Com.Galvorio.Hms.Maps.Model.LatLng p0)
-		{
-			const string __id = "newLatLng.(Lcom/galvorio/hms/maps/model/LatLng;)Lcom/galvorio/hms/maps/CameraUpdate;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.Maps.CameraUpdate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.hms.maps']/class[@name='CameraUpdateFactory']/method[@name='newLatLngZoom' and count(parameter)=2 and parameter[1][@type='com.galvorio.hms.maps.model.LatLng'] and parameter[2][@type='float']]"
 		[Register ("newLatLngZoom", "(Lcom/galvorio/hms/maps/model/LatLng;F)Lcom/galvorio/hms/maps/CameraUpdate;", "")]
 		public static unsafe global::Com.Galvorio.Hms.Maps.CameraUpdate NewLatLngZoom (global::Com.Galvorio.Hms.Maps.Model.LatLng p0, float p1)

@@ -55,20 +55,6 @@ namespace Com.Galvorio.Hms.Maps.Model {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='MarkerOptions']/method[@name='icon' and count(parameter)=1 and parameter[1][@type='com.galvorio.hms.maps.model.BitmapDescriptor']]"
-		[Register ("icon", "(Lcom/galvorio/hms/maps/model/BitmapDescriptor;)Lcom/galvorio/hms/maps/model/MarkerOptions;", "")]
-		public unsafe global::Com.Galvorio.Hms.Maps.Model.MarkerOptions SetIcon (global::Com.Galvorio.Hms.Maps.Model.BitmapDescriptor p0)
-		{
-			const string __id = "icon.(Lcom/galvorio/hms/maps/model/BitmapDescriptor;)Lcom/galvorio/hms/maps/model/MarkerOptions;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.Maps.Model.MarkerOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.hms.maps.model']/class[@name='MarkerOptions']/method[@name='position' and count(parameter)=1 and parameter[1][@type='com.galvorio.hms.maps.model.LatLng']]"
 		[Register ("position", "(Lcom/galvorio/hms/maps/model/LatLng;)Lcom/galvorio/hms/maps/model/MarkerOptions;", "")]
 		public unsafe global::Com.Galvorio.Hms.Maps.Model.MarkerOptions SetPosition (global::Com.Galvorio.Hms.Maps.Model.LatLng p0)

@@ -17,7 +17,6 @@ namespace JavaSide.Galvorio
         internal static IEnumerable<JavaClass> Classes() => new[] {
             new JavaClass(MapFragment.Class, MapFragment.New, MapFragment.Static),
             new JavaClass(CameraUpdate.Factory, statics: CameraUpdate.Static),
-            new JavaClass("com/galvorio/hms/maps/model/BitmapDescriptorFactory", statics: BitmapDescriptor.Static),
             new JavaClass(LatLng.Class, (sig, a) => sig == "(DD)V" ? new LatLng(a.D(0), a.D(1)) : throw JavaVM.NoSuch(LatLng.Class, "<init>." + sig)),
             new JavaClass("com/galvorio/hms/maps/model/MarkerOptions", (sig, a) => sig == "()V" ? new MarkerOptions() : throw JavaVM.NoSuch("com/galvorio/hms/maps/model/MarkerOptions", "<init>." + sig)),
         };

@@ -74,25 +74,11 @@ namespace JavaSide.Galvorio
             field == "latLngBounds.Lcom/galvorio/hms/maps/model/LatLngBounds;" ? Bounds : base.Get(field);
     }
 
-    /// <summary>A marker image: the default marker in a hue.</summary>
-    sealed class BitmapDescriptor : JavaObject
-    {
-        public BitmapDescriptor(float hue) : base("com/galvorio/hms/maps/model/BitmapDescriptor") { Hue = hue; }
-
-        public float Hue { get; }
-
-        public static object Static(string member, Args a) => member switch {
-            "defaultMarker.(F)Lcom/galvorio/hms/maps/model/BitmapDescriptor;" => new BitmapDescriptor(a.F(0)),
-            _ => throw JavaVM.NoSuch("com/galvorio/hms/maps/model/BitmapDescriptorFactory", member),
-        };
-    }
-
     sealed class MarkerOptions : JavaObject
     {
         public MarkerOptions() : base("com/galvorio/hms/maps/model/MarkerOptions") { }
 
         public LatLng Position;
-        public BitmapDescriptor Icon;
         public string Title;
         public bool Draggable;
 
@@ -100,7 +86,6 @@ namespace JavaSide.Galvorio
         {
             switch (member) {
             case "position.(Lcom/galvorio/hms/maps/model/LatLng;)Lcom/galvorio/hms/maps/model/MarkerOptions;": Position = a.O<LatLng>(0); break;
-            case "icon.(Lcom/galvorio/hms/maps/model/BitmapDescriptor;)Lcom/galvorio/hms/maps/model/MarkerOptions;": Icon = a.O<BitmapDescriptor>(0); break;
             case "title.(Ljava/lang/String;)Lcom/galvorio/hms/maps/model/MarkerOptions;": Title = a.S(0); break;
             case "draggable.(Z)Lcom/galvorio/hms/maps/model/MarkerOptions;": Draggable = a.Z(0); break;
             default: return base.Call(member, a);
@@ -116,28 +101,20 @@ namespace JavaSide.Galvorio
         {
             Map = map;
             Position = o.Position ?? new LatLng(0, 0);
-            Icon = o.Icon;
             Title = o.Title;
             Draggable = o.Draggable;
         }
 
         public GalvorioMap Map { get; }
         public LatLng Position;
-        public BitmapDescriptor Icon;
         public string Title;
         public bool Draggable;
-        public JavaObject Tag;
 
         public override object Call(string member, Args a)
         {
             switch (member) {
             case "getPosition.()Lcom/galvorio/hms/maps/model/LatLng;": return Position;
             case "setPosition.(Lcom/galvorio/hms/maps/model/LatLng;)V": Position = a.O<LatLng>(0); break;
-            case "setIcon.(Lcom/galvorio/hms/maps/model/BitmapDescriptor;)V": Icon = a.O<BitmapDescriptor>(0); break;
-            case "getTag.()Ljava/lang/Object;": return Tag;
-            case "setTag.(Ljava/lang/Object;)V": Tag = a.O<JavaObject>(0); break;
-            case "isDraggable.()Z": return Draggable;
-            case "setDraggable.(Z)V": Draggable = a.Z(0); break;
             case "remove.()V": Map.Markers.Remove(this); break;
             default: return base.Call(member, a);
             }
