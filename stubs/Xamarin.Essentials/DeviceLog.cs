@@ -14,13 +14,10 @@ namespace Xamarin.Essentials
             get { lock (entries) return entries.ToArray(); }
         }
 
-        public static event Action<string> Recorded;
-
         internal static void Record(string entry)
         {
             lock (entries) entries.Add(entry);
             Console.WriteLine("[device] " + entry);
-            Recorded?.Invoke(entry);
         }
     }
 }

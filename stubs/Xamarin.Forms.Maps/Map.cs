@@ -13,8 +13,6 @@ namespace Xamarin.Forms.Maps
         MapSpan visibleRegion;
         bool sized;
 
-        public Map() : this(new MapSpan(new Position(41.890202, 12.492049), 0.1, 0.1)) { }
-
         public Map(MapSpan region) { LastMoveToRegion = region; }
 
         public bool IsShowingUser

@@ -10,12 +10,10 @@ namespace Xamarin.Forms.Maps
 
         public event EventHandler<PinClickedEventArgs> MarkerClicked;
 
-        /// <summary>A tap on the marker; answers whether the handler hid the info window.</summary>
-        public bool SendMarkerClick()
+        /// <summary>A tap on the marker.</summary>
+        public void SendMarkerClick()
         {
-            var args = new PinClickedEventArgs();
-            MarkerClicked?.Invoke(this, args);
-            return args.HideInfoWindow;
+            MarkerClicked?.Invoke(this, new PinClickedEventArgs());
         }
     }
 

@@ -20,7 +20,6 @@ namespace Xamarin.Forms.Maps
         public double Meters { get; }
         public double Kilometers => Meters / 1000;
 
-        public static Distance FromMeters(double meters) => new Distance(meters);
         public static Distance FromKilometers(double kilometers) => new Distance(kilometers * 1000);
     }
 }

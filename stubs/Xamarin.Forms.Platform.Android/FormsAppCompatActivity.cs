@@ -7,11 +7,8 @@ namespace Xamarin.Forms.Platform.Android
 {
     public class FormsAppCompatActivity : Activity
     {
-        Application application;
-
         protected void LoadApplication(Application application)
         {
-            this.application = application;
             Screen.Attach(application);
             application.SendStart();
         }

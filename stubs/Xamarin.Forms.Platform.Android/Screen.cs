@@ -24,8 +24,6 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>Prints the screen each time it changes (off for tests that read it themselves).</summary>
         public static bool PrintChanges { get; set; } = true;
 
-        public static Size Size => size;
-
         internal static void Attach(Application application)
         {
             app = application;
