@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Essentials: DeviceDisplay; the phone's screen in pixels and its density
-// (PHONE_WIDTH_PX, PHONE_HEIGHT_PX, PHONE_DENSITY, else 1080 x 2340 at 2.625).
+// (PHONE_WIDTH_PX, PHONE_HEIGHT_PX, else 1080 x 2340; the density is the system display metrics').
 using System;
 using System.Globalization;
 
@@ -8,7 +8,7 @@ namespace Xamarin.Essentials
     public static class DeviceDisplay
     {
         public static DisplayInfo MainDisplayInfo =>
-            new DisplayInfo(Read("PHONE_WIDTH_PX", 1080), Read("PHONE_HEIGHT_PX", 2340), Read("PHONE_DENSITY", 2.625));
+            new DisplayInfo(Read("PHONE_WIDTH_PX", 1080), Read("PHONE_HEIGHT_PX", 2340), Android.Content.Res.Resources.System.DisplayMetrics.Density);
 
         static double Read(string name, double fallback) =>
             double.TryParse(Environment.GetEnvironmentVariable(name), NumberStyles.Float, CultureInfo.InvariantCulture, out var v) ? v : fallback;
