@@ -7,6 +7,9 @@ namespace Xamarin.Essentials
 {
     public static class MainThread
     {
+        // The handler of the main looper; a new one when the phone has started again with a new looper.
+        static Handler handler;
+
         public static bool IsMainThread => Looper.MainLooper?.Thread == Thread.CurrentThread;
 
         public static void BeginInvokeOnMainThread(Action action)
@@ -16,7 +19,9 @@ namespace Xamarin.Essentials
                 action();
                 return;
             }
-            new Handler(Looper.MainLooper).Post(action);
+            var h = handler;
+            if (h?.Looper != Looper.MainLooper) handler = h = new Handler(Looper.MainLooper);
+            h.Post(action);
         }
     }
 }

@@ -137,8 +137,13 @@ namespace Java.Interop
         internal static IntPtr MethodId(string name, string signature)
         {
             lock (gate) {
-                methodIds.Add(name + "." + signature);
-                return (IntPtr)methodIds.Count;
+                string member = name + "." + signature;
+                int i = methodIds.IndexOf(member);
+                if (i < 0) {
+                    methodIds.Add(member);
+                    i = methodIds.Count - 1;
+                }
+                return (IntPtr)(i + 1);
             }
         }
 
