@@ -14,12 +14,6 @@ namespace FuelMap.Tests
     /// <summary>The map on a phone without Google services: the Galvorio map, through the binding.</summary>
     public class HmsMapTests
     {
-        const double Lat = -27.47, Lng = 153.02;
-
-        static Site St(int id, double lat) => new Site { id = id, name = "Test " + id, address = "1 Test St", lat = lat, lng = Lng };
-
-        static string Pan(double lat, double zoom) => FormattableString.Invariant($"pan {lat} {Lng} {zoom}");
-
         [Fact]
         public void GalvorioMapPinsTheStationsInViewReloadsAfterAPanAndOpensATappedStation()
         {
@@ -29,18 +23,18 @@ namespace FuelMap.Tests
                 phone.WaitFor(() => !phone.Shown().Contains("Loading...") && MyMap.Current.GetVisibleRegion() != null);
                 phone.OnMain(() =>
                 {
-                    Database.SaveSites(new[] { St(911, Lat), St(912, Lat + 0.01), St(913, Lat + 0.3) });
+                    Database.SaveSites(new[] { MapTests.St(911), MapTests.St(912, MapTests.Lat + 0.01), MapTests.St(913, MapTests.Lat + 0.3) });
                     StationList.Current.AllStations = Database.GetAllSites();
                     return 0;
                 });
 
-                phone.Run(Pan(Lat, 13));
+                phone.Run(MapTests.Pan(MapTests.Lat, MapTests.Lng, 13));
                 phone.WaitFor(() => MyMap.Current.currentPins.Count == 2);
                 Assert.IsType<Marker>(MyMap.Current.GetCustomMapPin(911).pin);
                 Assert.Equal(2, phone.OnMain(() => GalvorioJavaSide.MarkerCount));
                 Assert.Equal(13, MyMap.Current.GetZoomLevel());
 
-                phone.Run(Pan(Lat + 0.3, 13));
+                phone.Run(MapTests.Pan(MapTests.Lat + 0.3, MapTests.Lng, 13));
                 phone.WaitFor(() => MyMap.Current.GetCustomMapPin(913) != null && MyMap.Current.currentPins.Count == 1);
                 Assert.Equal(1, phone.OnMain(() => GalvorioJavaSide.MarkerCount));
 
@@ -78,7 +72,7 @@ namespace FuelMap.Tests
 
                 int idle = 0;
                 ready.Map.CameraIdle += (s, e) => idle++;
-                ready.Map.MoveCamera(CameraUpdateFactory.NewLatLngZoom(new LatLng(Lat, Lng), 12));
+                ready.Map.MoveCamera(CameraUpdateFactory.NewLatLngZoom(new LatLng(MapTests.Lat, MapTests.Lng), 12));
                 Assert.Equal(1, idle);
                 Assert.Equal(12, ready.Map.CameraPosition.Zoom);
             }

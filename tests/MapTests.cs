@@ -16,11 +16,11 @@ namespace FuelMap.Tests
     public class MapTests
     {
         // Near Brisbane, where the server stand-in has one station (301); the tests that don't start it add their own.
-        const double Lat = -27.47, Lng = 153.02;
+        internal const double Lat = -27.47, Lng = 153.02;
 
-        static Site St(int id, double lat = Lat, double lng = Lng) => new Site { id = id, name = "Test " + id, address = "1 Test St", lat = lat, lng = lng };
+        internal static Site St(int id, double lat = Lat, double lng = Lng) => new Site { id = id, name = "Test " + id, address = "1 Test St", lat = lat, lng = lng };
 
-        static string Pan(double lat, double lng, double zoom) => FormattableString.Invariant($"pan {lat} {lng} {zoom}");
+        internal static string Pan(double lat, double lng, double zoom) => FormattableString.Invariant($"pan {lat} {lng} {zoom}");
 
         /// <summary>A started phone with the main screen up and the stations (901: 159.9 for Unleaded 91, 179.9 for Diesel) stored.</summary>
         static Phone Ready(params Site[] sites)
