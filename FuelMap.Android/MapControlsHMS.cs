@@ -77,25 +77,14 @@ namespace FuelMap.Droid
         {
             var found = markers.FirstOrDefault(m => m.custom.site.id.ToString() == arg || m.custom.site.name.IndexOf(arg, StringComparison.OrdinalIgnoreCase) >= 0);
             if (found.marker == null) throw new InvalidOperationException("no marker shows \"" + arg + "\"");
-            GalvorioJavaSide.TapMarker(IndexOf(found.marker, found.custom.site.name));
+            GalvorioJavaSide.TapMarker(found.marker.Handle);
         }
 
         /// <summary>drag LAT LNG: a finger drags the new-position marker there.</summary>
         void Drag(string arg)
         {
             var v = MapControlsGMS.Numbers(arg);
-            if (dragPin == null || !GalvorioJavaSide.DragMarker(IndexOf(dragPin, DragTitle), v[0], v[1])) throw new InvalidOperationException("no pin to drag");
-        }
-
-        /// <summary>The marker's place on the Java side's map, found by its position and title.</summary>
-        int IndexOf(Marker marker, string title)
-        {
-            for (int i = 0; i < GalvorioJavaSide.MarkerCount; i++)
-            {
-                var m = GalvorioJavaSide.MarkerAt(i);
-                if (m.Latitude == marker.Position.Latitude && m.Longitude == marker.Position.Longitude && m.Title == title) return i;
-            }
-            return -1;
+            if (dragPin == null || !GalvorioJavaSide.DragMarker(dragPin.Handle, v[0], v[1])) throw new InvalidOperationException("no pin to drag");
         }
 
         public float GetZoomLevel()

@@ -26,18 +26,11 @@ namespace JavaSide.Galvorio
         /// <summary>The number of markers on the map.</summary>
         public static int MarkerCount => Map.Markers.Count;
 
-        /// <summary>The position (latitude, longitude) and title of a marker, by its index in the order added.</summary>
-        public static (double Latitude, double Longitude, string Title) MarkerAt(int index)
-        {
-            var m = Map.Markers[index];
-            return (m.Position.Latitude, m.Position.Longitude, m.Title);
-        }
+        /// <summary>Taps a marker (its peer's handle); true if the app's click listener consumed the tap.</summary>
+        public static bool TapMarker(IntPtr marker) => Map.TapMarker((Marker)JavaVM.Get(marker));
 
-        /// <summary>Taps a marker (by index); true if the app's click listener consumed the tap.</summary>
-        public static bool TapMarker(int index) => Map.TapMarker(Map.Markers[index]);
-
-        /// <summary>Drags a draggable marker (by index) to a position; false if the marker is not draggable.</summary>
-        public static bool DragMarker(int index, double latitude, double longitude) => Map.DragMarker(Map.Markers[index], new LatLng(latitude, longitude));
+        /// <summary>Drags a draggable marker (its peer's handle) to a position; false if the marker is not draggable.</summary>
+        public static bool DragMarker(IntPtr marker, double latitude, double longitude) => Map.DragMarker((Marker)JavaVM.Get(marker), new LatLng(latitude, longitude));
 
         /// <summary>Pans and zooms the map by hand; the camera-idle listener hears of it.</summary>
         public static void MoveCamera(double latitude, double longitude, float zoom) => Map.MoveCamera(new LatLng(latitude, longitude), zoom);
