@@ -63,12 +63,14 @@ namespace Java.Interop
             internal JniStaticMethods(JniPeerMembers members) { Members = members; }
             internal JniPeerMembers Members { get; }
 
-            public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
-            public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => (bool)Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
-            public sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => (sbyte)Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
-            public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => (int)Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
-            public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => (long)Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
-            public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => new JniObjectReference(JavaVM.Ref(Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters))));
+            object Call(string encodedMember, JniArgumentValue* parameters) => Members.JniPeerType.Class.CallStatic(encodedMember, new Args(parameters));
+
+            public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => Call(encodedMember, parameters);
+            public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => (bool)Call(encodedMember, parameters);
+            public sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => (sbyte)Call(encodedMember, parameters);
+            public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => (int)Call(encodedMember, parameters);
+            public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => (long)Call(encodedMember, parameters);
+            public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => new JniObjectReference(JavaVM.Ref(Call(encodedMember, parameters)));
         }
 
         public sealed class JniInstanceFields
